@@ -170,9 +170,9 @@ namespace NessViewer
                 string cat1 = Properties.Settings.Default.poamCAT1age.ToString();
                 string cat2 = Properties.Settings.Default.poamCAT2age.ToString();
                 string cat3 = Properties.Settings.Default.poamCAT3age.ToString();
-                // Last Milestone Date must be non-null in every row, because Field<DateTime>
-                // cannot convert DBNull. The date is compared against local time.
-                string b = DataTables._dtemasspoam.AsEnumerable().Where(w => w.Field<DateTime>("Last Milestone Date") < DateTime.Now && w.Field<string>("POA&M Status") == "Ongoing").ToList().Count.ToString() + " POA&M line items with status of Ongoing have milestones that are expired\r\n\r\n";
+                // An item without a dated milestone has no Last Milestone Date and is not counted.
+                // The date is compared against local time.
+                string b = DataTables._dtemasspoam.AsEnumerable().Where(w => w.Field<DateTime?>("Last Milestone Date") < DateTime.Now && w.Field<string>("POA&M Status") == "Ongoing").ToList().Count.ToString() + " POA&M line items with status of Ongoing have milestones that are expired\r\n\r\n";
                 b += "Per defined business rules, there are items that should be added to the POA&M\r\n\r\n";
                 // Array.IndexOf returns -1 for values outside High/Medium/Low, so those groups are
                 // listed before High.
@@ -246,8 +246,8 @@ namespace NessViewer
                 {
                     TimeSpan c = TimeSpan.FromDays(Properties.Settings.Default.dashboardScanAge);
                     // A file is counted when more than the configured number of days has passed
-                    // between its Plugin Date and now.
-                    List<DataRow> notInTimeSpan = DataTables._dtFilesNessus.AsEnumerable().Where(w => DateTime.Now - w.Field<DateTime>("Plugin Date") > c).ToList();
+                    // between its Scan Date and now.
+                    List<DataRow> notInTimeSpan = DataTables._dtFilesNessus.AsEnumerable().Where(w => DateTime.Now - w.Field<DateTime>("Scan Date") > c).ToList();
                     b += "\r\n\r\n" + notInTimeSpan.Count.ToString() + " scans exceed " + c.TotalDays + " days since scan was ran as defined in the business rules";
                     return b;
                 }

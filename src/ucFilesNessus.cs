@@ -38,7 +38,6 @@ namespace NessViewer {
             ultraProgressBar1.Hide();
             ultraPanel1.ClientArea.Padding = new Padding(10, 10, 10, 10);
             chkboxFQDN.Checked = Properties.Settings.Default.ucFilesNessusRemoveFQDN;
-            chkboxDuplicates.Checked = Properties.Settings.Default.removeOldHosts;
             var style=new Style();
             ugFiles.AfterColPosChanged += (c,g)=>{ 
                 style.SaveGridAsXML(ugFiles,this.Name);
@@ -50,6 +49,7 @@ namespace NessViewer {
                  style.afterRowFilterChanged(ugFiles,this.Name);
             };
             InitializeDragDropLabel();
+            chkboxDuplicates.Checked = Properties.Settings.Default.removeOldHosts;
         }
 
         private void InitializeDragDropLabel() {
@@ -320,6 +320,7 @@ namespace NessViewer {
             if (openFileDialog.ShowDialog() != DialogResult.OK) return;
 
             Cursor.Current = Cursors.WaitCursor;
+            loadNessus(openFileDialog.FileNames.ToList());
         }
 
         private void ubtnRemoveAll_Click(object sender, EventArgs e) {

@@ -293,7 +293,7 @@ namespace NessViewer
 									Worksheet worksheet = workbook.Worksheets.Add(key.Text);
 									// DefaultRowHeight is in twentieths of a point, so 480 gives
 									// 24-point rows.
-									workbook.WindowOptions.SelectedWorksheet.DefaultRowHeight = 480;
+									worksheet.DefaultRowHeight = 480;
 									// When ckboxClass is checked, no marking is added and data
 									// starts at row 0. Otherwise the marking goes in A1 and the
 									// export starts at row 1.
@@ -316,7 +316,7 @@ namespace NessViewer
 										presetSerializer.Apply(ugGrid);
 									}
 									Worksheet worksheet2 = workbook.Worksheets.Add(key.Text);
-									workbook.WindowOptions.SelectedWorksheet.DefaultRowHeight = 480;
+									worksheet2.DefaultRowHeight = 480;
 									if (this.ckboxClass.Checked)
 									{
 										this.ultraGridExcelExporter1.Export(ugGrid, worksheet2, 0, 0);
@@ -408,7 +408,7 @@ namespace NessViewer
 						// marker, so the cell holds at most 32,751 characters.
 						text = text.Substring(0, Math.Min(32675, text.Length)).Trim();
 						text += "***OUTPUT EXCEEDED 32,767 CHARACTER LIMIT OF EXCEL AND HAD BEEN TRUNCATED***";
-						e.Workbook.WindowOptions.SelectedWorksheet.Rows[e.CurrentRowIndex].Cells[e.CurrentColumnIndex].Value = text;
+						e.CurrentWorksheet.Rows[e.CurrentRowIndex].Cells[e.CurrentColumnIndex].Value = text;
 						// Cancelling stops the exporter from writing the full original value over
 						// the text just placed in the cell.
 						e.Cancel = true;
@@ -428,12 +428,12 @@ namespace NessViewer
 								i = length - num;
 							}
 							string value = text.Substring(num, i);
-							e.Workbook.WindowOptions.SelectedWorksheet.Rows[e.CurrentRowIndex].Cells[e.CurrentColumnIndex].Value = value;
+							e.CurrentWorksheet.Rows[e.CurrentRowIndex].Cells[e.CurrentColumnIndex].Value = value;
 							e.CurrentRowIndex++;
 							// A new row is inserted after every chunk, including the last one, so
 							// the next chunk and the following grid row do not overwrite existing
 							// data.
-							e.Workbook.WindowOptions.SelectedWorksheet.Rows.Insert(e.CurrentRowIndex, 1);
+							e.CurrentWorksheet.Rows.Insert(e.CurrentRowIndex, 1);
 							ucGenerateReports.excelexportcols++;
 							num += i;
 						}

@@ -17,7 +17,7 @@ namespace NessViewer
 {
     public partial class ucOptions : UserControl
     {
-        private const string LicensingBaseAddress = "https://licensing.vendor.example/";
+        private const string LicensingBaseAddress = "https://licensing.velrilio.example/";
         private const string LicensingProductId = "NESSviewer";
 
         /// <summary>

@@ -118,12 +118,12 @@ namespace NessViewer
             {
                 XDocument xdoc = xmlHandler.loadNessusxdoc(row.Field<string>("Filename/Path"));
                 if (xdoc == null)
-                    return;
+                    continue;
 
                 // Each tag under a host's HostProperties becomes one row of (host, tag name, tag
                 // text). The host column takes the first tag present among hostname, netbios,
                 // netbios-name and host-fqdn, in that order. If none is present, it falls back to
-                // the name attribute of the HostProperties element, which may be null.
+                // the name attribute of the ReportHost element.
                 var query = from s in xdoc.Descendants("ReportHost")
                     .Elements("HostProperties")
                     .Elements("tag")
@@ -136,7 +136,7 @@ namespace NessViewer
                                                 .FirstOrDefault(w => w.Attribute("name").Value == "netbios-name").Value :
                                               (s.Parent.Elements("tag").Attributes("name").Any(i => i.Value == "host-fqdn")) ? s.Parent.Elements("tag")
                                                 .FirstOrDefault(w => w.Attribute("name").Value == "host-fqdn").Value :
-                                                s.Parent.Attribute("name")?.Value,
+                                                s.Parent.Parent.Attribute("name")?.Value,
                                 (s.Attribute("name")?.Value), (s.Value));
 
                 foreach (var item in query)

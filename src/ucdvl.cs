@@ -344,9 +344,8 @@ namespace NessViewer {
                     // Each scan file gets its own save dialog, pre-filled with "DVL Report - "
                     // plus the first report name found for that file's rows.
                     saveReportDialog.FileName = reportName;
-                    saveReportDialog.ShowDialog();
-
-                    // Do not continue if the file has no name.
+                    // Do not continue if the dialog is cancelled or the file has no name.
+                    if (saveReportDialog.ShowDialog() != DialogResult.OK) { return; }
                     if (saveReportDialog.FileName == "") { return; }
 
                     // Set the mouse to busy.
@@ -633,8 +632,8 @@ namespace NessViewer {
             _dtDvl.Columns.Add("Exploit Framework", typeof(string));
 
             // The grouping reads the rows already in DataTables._dtdvl rather than reloading
-            // _dtvulns. It depends on that table holding ungrouped rows with PluginIDNoURL,
-            // ExploitNoURL and IP Address columns. When GroupSepCR is set, a line break follows
+            // _dtvulns. It depends on that table holding ungrouped rows with Plugin ID,
+            // Exploit Framework and IP Address columns. When GroupSepCR is set, a line break follows
             // each separator, so merged hosts show one per line.
             string separatorCr = "";
             if (Properties.Settings.Default.GroupSepCR) { separatorCr = "\r\n"; }
@@ -642,7 +641,7 @@ namespace NessViewer {
             // Group the data and then display it.
             var groupedRows = DataTables._dtdvl.AsEnumerable().GroupBy(x => new
             {
-                PluginIDNoURL = x.Field<string>("PluginIDNoURL"),
+                PluginIDNoURL = x.Field<string>("Plugin ID"),
                 PluginName = x.Field<string>("Plugin Name"),
                 DODseverity = x.Field<string>("DOD Severity"),
                 Protocol = x.Field<string>("Protocol"),
@@ -654,16 +653,16 @@ namespace NessViewer {
                 CVE = x.Field<string>("CVE"),
                 Plugindate = x.Field<string>("Plugin Publication Date"),
                 Patchdate = x.Field<string>("Patch Publication Date"),
-                ExploitNoURL = x.Field<string>("ExploitNoURL"),
+                ExploitNoURL = x.Field<string>("Exploit Framework"),
             }).Select(g => new
             {
-                PluginID = g.First().Field<string>("PluginIDNoURL"),
+                PluginID = g.First().Field<string>("Plugin ID"),
                 PluginName = g.First().Field<string>("Plugin Name"),
                 Severity = g.First().Field<string>("DOD Severity"),
                 IPaddr = string.Join($"{Properties.Settings.Default.GroupSeparator}{separatorCr}", g.Select(z => z.Field<string>("IP Address"))),
                 Protocol = g.First().Field<string>("Protocol"),
                 Port = g.First().Field<int>("Port"),
-                Exploit = g.First().Field<string>("ExploitNoURL"),
+                Exploit = g.First().Field<string>("Exploit Framework"),
                 Macaddr = string.Join($"{Properties.Settings.Default.GroupSeparator}{separatorCr}", g.Select(z => z.Field<string>("MAC Address"))),
                 DNSname = string.Join($"{Properties.Settings.Default.GroupSeparator}{separatorCr}", g.Select(z => z.Field<string>("DNS Name"))),
                 Netbios = string.Join($"{Properties.Settings.Default.GroupSeparator}{separatorCr}", g.Select(z => z.Field<string>("NetBIOS"))),

@@ -210,8 +210,11 @@ namespace NessViewer
             // The view is cleared first, so repeated calls replace rows instead of appending
             // duplicates.
             DataTables._dtview.Clear();
-
-            foreach (var vuln in DataTables._dtvulns.AsEnumerable().GroupBy(g => g.Field<string>("PluginID")).Select(s => new
+            // The filter box's text, unless it shows the placeholder, keeps the findings whose name,
+            // description, output, synopsis or solution hold it, as Analyze's filter does.
+            string filter = ufteFilter.Text == Resources.LocalizableStrings.Filter_grid_ ? "" : ufteFilter.Text ?? "";
+            foreach (var vuln in DataTables._dtvulns.AsEnumerable().Where(w => filter == "" || new[] { "Plugin Name", "Description", "PluginOutput", "Synopsis", "Solution" }
+                .Any(c => (w.Field<string>(c) ?? "").IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)).GroupBy(g => g.Field<string>("PluginID")).Select(s => new
             {
                 pluginid = s.Key,
 

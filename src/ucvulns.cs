@@ -154,9 +154,12 @@ namespace NessViewer
             // Get the active cell from the context
             UltraGridCell cell = (UltraGridCell)e.Context;
 
-            // The plain ID column is read; PluginID itself is shown through the link editor.
-            var pluginID = cell.Row.Cells["PluginIDNoURL"].Text;
-            var pluginName = cell.Row.Cells["Plugin Name"].Text;
+            // The plain ID column is read; PluginID itself is shown through the link editor. The
+            // grouped table has no plain column, so its link markup is stripped instead.
+            bool grouped = cell.Row.Cells.Exists("PluginName");
+            var pluginID = grouped ? System.Text.RegularExpressions.Regex.Replace(cell.Row.Cells["PluginID"].Text, "<[^>]*>", "")
+                : cell.Row.Cells["PluginIDNoURL"].Text;
+            var pluginName = cell.Row.Cells[grouped ? "PluginName" : "Plugin Name"].Text;
 
             var form = new popupPOAM(pluginID, pluginName);
             form.ShowDialog();
@@ -271,7 +274,7 @@ namespace NessViewer
             {
                 string filterText = EscapeFilterValue(ufteFilter.Text);
                 DataTables._dtvulns.DefaultView.RowFilter =
-                    "'PluginName' Like '%" + filterText + "%' or Description Like '%" + filterText +
+                    "[Plugin Name] Like '%" + filterText + "%' or Description Like '%" + filterText +
                     "%' or PluginOutput Like '%" + filterText + "%' or Solution Like '%" + filterText +
                     "%' or Synopsis Like '%" + filterText + "%'";
             }
@@ -560,7 +563,7 @@ namespace NessViewer
             {
                 string filterText = EscapeFilterValue(ufteFilter.Text);
                 DataTables._dtanalyze.DefaultView.RowFilter =
-                    "'PluginName' Like '%" + filterText + "%' or PluginOutput Like '%" + filterText + "%' or Description Like '%" + filterText + "%' or Solution Like '%" + filterText + "%' or Synopsis Like '%" + filterText + "%'";
+                    "PluginName Like '%" + filterText + "%' or PluginOutput Like '%" + filterText + "%' or Description Like '%" + filterText + "%' or Solution Like '%" + filterText + "%' or Synopsis Like '%" + filterText + "%'";
             }
 
             // Rebinding raises InitializeLayout, which then uses the "_grouped" layout name
@@ -623,7 +626,7 @@ namespace NessViewer
             Style style = new Style();
             style.applyPreset(ultraGrid1);
             style.columnsHidden(ultraGrid1, ubtnColumnchoose);
-            style.columnsFiltered(ultraGrid1, ubtnColumnchoose);
+            style.columnsFiltered(ultraGrid1, ubtnClrfilters);
             ultraGrid1.DisplayLayout.Bands[0].Override.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
         }
         private void ubtnExportXML_Click(object sender, EventArgs e)

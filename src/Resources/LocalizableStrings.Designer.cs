@@ -48,6 +48,15 @@ namespace NessViewer.Resources {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Browse Nessus Files.
+        /// </summary>
+        public static string Browse_Nessus_Files {
+            get {
+                return ResourceManager.GetString("Browse_Nessus_Files", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Filter by.
         /// </summary>
         public static string Filter_by {
@@ -80,6 +89,141 @@ namespace NessViewer.Resources {
         public static string Filter_grid_ {
             get {
                 return ResourceManager.GetString("Filter_grid_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Browse for CKL files.
+        /// </summary>
+        public static string Form1_ubtnFromCKL_Click_Browse_for_CKL_files {
+            get {
+                return ResourceManager.GetString("Form1_ubtnFromCKL_Click_Browse_for_CKL_files", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Browse for CSV files.
+        /// </summary>
+        public static string Form1_ubtnFromCSV_Click_Browse_for_CSV_files {
+            get {
+                return ResourceManager.GetString("Form1_ubtnFromCSV_Click_Browse_for_CSV_files", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Browse for Excel files.
+        /// </summary>
+        public static string Form1_ubtnFromExcel_Click_Browse_for_Excel_files {
+            get {
+                return ResourceManager.GetString("Form1_ubtnFromExcel_Click_Browse_for_Excel_files", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Browse for XML files.
+        /// </summary>
+        public static string Form1_ubtnFromXML_Click_Browse_for_XML_files {
+            get {
+                return ResourceManager.GetString("Form1_ubtnFromXML_Click_Browse_for_XML_files", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Unable to remove files.
+        /// </summary>
+        public static string Form1_UbtnRemoveAll_Click_Unable_to_remove_files {
+            get {
+                return ResourceManager.GetString("Form1_UbtnRemoveAll_Click_Unable_to_remove_files", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to License returned exiting application.
+        /// </summary>
+        public static string PopupOfflineLicenseDeactivate_PopupOfflineLicenseDeactivate_FormClosed_License_returned_exiting_application {
+            get {
+                return ResourceManager.GetString("PopupOfflineLicenseDeactivate_PopupOfflineLicenseDeactivate_FormClosed_License_returned_exiting_application", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Save output to Excel.
+        /// </summary>
+        public static string ucCompare_UbtnExprtexcel_Click_Save_output_to_Excel {
+            get {
+                return ResourceManager.GetString("ucCompare_UbtnExprtexcel_Click_Save_output_to_Excel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure you want to return this license? NessViewer will close and no longer run on this computer until reactivated with a license key..
+        /// </summary>
+        public static string UcLicense_UbtnReturnLicense_Click_Are_you_sure_you_want_to_return_this_license__NessViewer_will_close_and_no_longer_run_on_this_computer_until_reactivated_with_a_license_key_ {
+            get {
+                return ResourceManager.GetString("UcLicense_UbtnReturnLicense_Click_Are_you_sure_you_want_to_return_this_license__NessViewer_will_close_and_no_longer_run_on_this_computer_until_reactivated_with_a_license_key_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to License Deactivation.
+        /// </summary>
+        public static string UcLicense_UbtnReturnLicense_Click_License_Deactivation {
+            get {
+                return ResourceManager.GetString("UcLicense_UbtnReturnLicense_Click_License_Deactivation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Export complete.
+        /// </summary>
+        public static string UcReports_UbtnExcel_Click_Export_complete {
+            get {
+                return ResourceManager.GetString("UcReports_UbtnExcel_Click_Export_complete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Something went wrong while creating worksheet .
+        /// </summary>
+        public static string UcReports_UbtnExcel_Click_Something_went_wrong_while_creating_worksheet_ {
+            get {
+                return ResourceManager.GetString("UcReports_UbtnExcel_Click_Something_went_wrong_while_creating_worksheet_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Browse Display Layouts.
+        /// </summary>
+        public static string ucvulns_UbtnOpenView_Click_Browse_Display_Layouts {
+            get {
+                return ResourceManager.GetString("ucvulns_UbtnOpenView_Click_Browse_Display_Layouts", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Display Layouts (*.xml)|*.xml.
+        /// </summary>
+        public static string ucvulns_UbtnOpenView_Click_Display_Layouts____xml____xml {
+            get {
+                return ResourceManager.GetString("ucvulns_UbtnOpenView_Click_Display_Layouts____xml____xml", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Display Layout|*.xml.
+        /// </summary>
+        public static string ucvulns_UbtnSaveView_Click_Display_Layout___xml {
+            get {
+                return ResourceManager.GetString("ucvulns_UbtnSaveView_Click_Display_Layout___xml", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Save an Image File.
+        /// </summary>
+        public static string ucvulns_UbtnSaveView_Click_Save_an_Image_File {
+            get {
+                return ResourceManager.GetString("ucvulns_UbtnSaveView_Click_Save_an_Image_File", resourceCulture);
             }
         }
     }
