@@ -386,8 +386,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             foreach (var fc in from.Columns)
             {
-                if (!Columns.Exists(fc.Key)) continue;
-                var c = Columns[fc.Key];
+                var c = Columns.Find(fc.Key);
+                if (c == null)
+                {
+                    c = new UltraGridColumn(fc.Key) { dataType = fc.dataType };
+                    Columns.Add(c);
+                }
                 c.hidden = fc.hidden;
                 c.width = fc.width;
                 c.Header.caption = fc.Header.caption;
@@ -613,10 +617,20 @@ namespace Infragistics.Win.UltraWinGrid
             get => caption ?? Column.Key;
             set { caption = value; Column.Changed(); }
         }
+        /// <summary>The column's place among the band's columns; setting it moves the column and
+        /// shifts the others.</summary>
         public int VisiblePosition
         {
             get => visiblePosition;
-            set { visiblePosition = value; Column.Changed(); }
+            set
+            {
+                var band = Column.Band;
+                if (band == null) { visiblePosition = value; return; }
+                var order = band.Columns.Where(c => c != Column).OrderBy(c => c.Header.visiblePosition).ThenBy(c => c.Index).ToList();
+                order.Insert(Math.Max(0, Math.Min(value, order.Count)), Column);
+                for (int i = 0; i < order.Count; i++) order[i].Header.visiblePosition = i;
+                Column.Changed();
+            }
         }
         public Appearance Appearance { get; set; }
     }

@@ -144,12 +144,12 @@ public class DataLoadTests : IDisposable
     [Fact]
     public async Task SeveralFilesLoadingAtOnce_AllArrive()
     {
-        string[] files = Enumerable.Range(0, 6).Select(i => Copy(i + ".nessus")).ToArray();
+        string[] files = Enumerable.Range(0, 16).Select(i => Copy(i + ".nessus")).ToArray();
         await Task.WhenAll(files.Concat(files).Select(f => Task.Run(() => DataTablesLoad.loadNESSUS(f))));
         DataTablesLoad.postLoadNessusTasks();
-        Assert.Equal(6 * 12, DataTables._dtvulns.Rows.Count);
-        Assert.Equal(6, DataTables._dtFilesNessus.Rows.Count);
-        Assert.Equal(6 * 3, DataTables._dtscanstatus.Rows.Count);
+        Assert.Equal(16 * 12, DataTables._dtvulns.Rows.Count);
+        Assert.Equal(16, DataTables._dtFilesNessus.Rows.Count);
+        Assert.Equal(16 * 3, DataTables._dtscanstatus.Rows.Count);
     }
 
     [Fact]
