@@ -79,7 +79,6 @@ namespace NessViewer
         /// </summary>
         private sealed class ParsedFile
         {
-            public string Path;
             public string ReportName = "";
             public string Type;
             public DateTime ScanDate = DateTime.MaxValue;
@@ -96,11 +95,19 @@ namespace NessViewer
         {
             try
             {
-                lock (sync) { createTables(); }
+                bool useStig, removeFqdn;
+                lock (sync)
+                {
+                    createTables();
+                    useStig = Settings.Default.severityUseSTIG;
+                    removeFqdn = Settings.Default.ucFilesNessusRemoveFQDN;
+                }
                 XDocument xdoc = xmlHandler.loadNessusxdoc(file);
                 if (xdoc?.Root == null) { return; }
 
-                ParsedFile parsed = xdoc.Root.Name.LocalName == "data" ? readExportXml(xdoc, file) : readNessus(xdoc, file);
+                ParsedFile parsed = xdoc.Root.Name.LocalName == "data"
+                    ? readExportXml(xdoc, file, useStig, removeFqdn)
+                    : readNessus(xdoc, file, useStig, removeFqdn);
                 if (parsed.ScanDate == DateTime.MaxValue) { parsed.ScanDate = File.GetLastWriteTime(file); }
 
                 onUI(() =>
@@ -122,11 +129,9 @@ namespace NessViewer
             }
         }
 
-        private static ParsedFile readNessus(XDocument xdoc, string file)
+        private static ParsedFile readNessus(XDocument xdoc, string file, bool useStig, bool removeFqdn)
         {
-            var parsed = new ParsedFile { Path = file, Type = "Nessus" };
-            bool useStig = Settings.Default.severityUseSTIG;
-            bool removeFqdn = Settings.Default.ucFilesNessusRemoveFQDN;
+            var parsed = new ParsedFile { Type = "Nessus" };
 
             foreach (XElement report in xdoc.Root.Elements("Report"))
             {
@@ -244,11 +249,9 @@ namespace NessViewer
         /// Reads the XML that Analyze's Export XML writes (data/item, one element per column).
         /// The columns it does not write stay empty.
         /// </summary>
-        private static ParsedFile readExportXml(XDocument xdoc, string file)
+        private static ParsedFile readExportXml(XDocument xdoc, string file, bool useStig, bool removeFqdn)
         {
-            var parsed = new ParsedFile { Path = file, Type = "NESSviewer XML" };
-            bool useStig = Settings.Default.severityUseSTIG;
-            bool removeFqdn = Settings.Default.ucFilesNessusRemoveFQDN;
+            var parsed = new ParsedFile { Type = "NESSviewer XML" };
 
             foreach (XElement item in xdoc.Root.Elements("item"))
             {

@@ -184,9 +184,7 @@ namespace NessViewer
         {
             var dialog = new ColumnChooserDialog();
             dialog.ColumnChooserControl.SourceGrid = grid;
-            dialog.Text = "Choose Columns";
             dialog.Font = Settings.Default.FontAllOther;
-            dialog.StartPosition = FormStartPosition.CenterParent;
             dialog.Owner = grid.FindForm();
             return dialog;
         }

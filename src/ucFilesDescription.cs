@@ -127,8 +127,8 @@ namespace NessViewer
             gridStyle.gridIntializeLayout(grid, Name);
 
             // Add a remove item button
-            grid.DisplayLayout.Bands[0].Columns["Remove"].Style = ColumnStyle.Button;
-            grid.DisplayLayout.Bands[0].Columns["Remove"].ButtonDisplayStyle = ButtonDisplayStyle.Always;
+            grid.DisplayLayout.Bands[0].Columns["Remove"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
+            grid.DisplayLayout.Bands[0].Columns["Remove"].ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
 
 
             // Center the remove column header and data

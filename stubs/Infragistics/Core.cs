@@ -1,5 +1,5 @@
-// Stand-in for Infragistics.Win (Appearance and shared enumerations): Infragistics can't be had
-// here, so this library replaces the parts that NESSviewer calls on plain WinForms.
+// Stand-in for Infragistics.Win (Appearance and shared enumerations), written for NESSviewer:
+// Infragistics can't be had here, so this library replaces the parts that NESSviewer calls on plain WinForms.
 using System;
 using System.Drawing;
 
@@ -106,6 +106,30 @@ namespace Infragistics.Win
             if (!foreColor.IsEmpty) control.ForeColor = foreColor;
             var font = FontData.Apply(control.Font);
             if (!ReferenceEquals(font, control.Font)) control.Font = font;
+        }
+    }
+
+    /// <summary>Maps Appearance alignments onto WinForms ones.</summary>
+    internal static class AlignHelper
+    {
+        internal static ContentAlignment ToContent(HAlign h, VAlign v, ContentAlignment fallback)
+        {
+            if (h == HAlign.Default && v == VAlign.Default) return fallback;
+            int col = h == HAlign.Default ? Column(fallback) : h == HAlign.Left ? 0 : h == HAlign.Center ? 1 : 2;
+            int row = v == VAlign.Default ? Row(fallback) : v == VAlign.Top ? 0 : v == VAlign.Middle ? 1 : 2;
+            return (ContentAlignment)(1 << (row * 4 + col));
+        }
+
+        private static int Column(ContentAlignment a)
+        {
+            int bit = 0; for (int n = (int)a; n > 1; n >>= 1) bit++;
+            return bit % 4;
+        }
+
+        private static int Row(ContentAlignment a)
+        {
+            int bit = 0; for (int n = (int)a; n > 1; n >>= 1) bit++;
+            return bit / 4;
         }
     }
 }

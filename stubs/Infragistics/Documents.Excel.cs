@@ -244,28 +244,7 @@ namespace Infragistics.Documents.Excel
         internal int Index { get; }
         private IXLColumn Xl => sheet.Xl.Column(Index + 1);
 
-        /// <summary>Width in 256ths of the width of the default font's '0'.</summary>
-        public int Width
-        {
-            get => (int)Math.Round(Xl.Width * 256);
-            set => Xl.Width = value / 256.0;
-        }
-
-        /// <summary>Sizes the column to its widest text. Where no font can be measured (ClosedXML
-        /// finds none), the width follows the longest shown text.</summary>
-        public void AutoFitWidth()
-        {
-            try
-            {
-                Xl.AdjustToContents();
-            }
-            catch (Exception)
-            {
-                int longest = Xl.CellsUsed(XLCellsUsedOptions.Contents)
-                    .Select(c => c.GetFormattedString(CultureInfo.CurrentCulture).Split('\n').Max(l => l.Length))
-                    .DefaultIfEmpty(0).Max();
-                Xl.Width = Math.Min(255, Math.Max(8.43, longest * 1.1 + 2));
-            }
-        }
+        /// <summary>Sizes the column to its widest text.</summary>
+        public void AutoFitWidth() => Xl.AdjustToContents();
     }
 }

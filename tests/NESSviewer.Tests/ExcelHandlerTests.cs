@@ -92,6 +92,49 @@ public class ExcelHandlerTests
         File.Delete(path);
     }
 
+    [Fact]
+    public void DescriptionsExcelImport_ReadsTheSheetChosenInThePopup()
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+        var workbook = new Workbook();
+        workbook.Worksheets.Add("Notes").Rows[0].Cells[0].Value = "not the descriptions";
+        Worksheet sheet = workbook.Worksheets.Add("Descriptions");
+        sheet.Rows[0].Cells[0].Value = "Hostname";
+        sheet.Rows[0].Cells[1].Value = "Description";
+        sheet.Rows[1].Cells[0].Value = "web01";
+        sheet.Rows[1].Cells[1].Value = "Public web server";
+        workbook.Save(path);
+
+        using (var form = new Form())
+        {
+            var uc = new ucFilesDescription { Dock = DockStyle.Fill };
+            form.Controls.Add(uc);
+            form.Show();
+            Application.DoEvents();
+
+            // Picks the second sheet in the sheet chooser and clicks Import.
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                PopupExcelImport popup = Application.OpenForms.OfType<PopupExcelImport>().FirstOrDefault();
+                if (popup == null) return;
+                timer.Stop();
+                AllControls(popup).OfType<ComboBox>().Single().SelectedItem = "Descriptions";
+                AllControls(popup).OfType<Button>().Single().PerformClick();
+            };
+            timer.Start();
+            uc.loadDescriptionsExcel(path).Wait();
+            timer.Dispose();
+
+            var table = (DataTable)AllControls(uc).OfType<UltraGrid>().Single().DataSource;
+            DataRow row = table.AsEnumerable().Single(r => r.Field<string>("Hostname") == "web01");
+            Assert.Equal("Public web server", row["Description"]);
+            Assert.DoesNotContain(table.AsEnumerable(), r => r.Field<string>("Hostname") == "not the descriptions");
+        }
+
+        File.Delete(path);
+    }
+
     private static void AnswerSaveDialog(Timer timer, string path)
     {
         foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
