@@ -42,6 +42,8 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellValueNeeded += View_CellValueNeeded;
             view.CellValuePushed += View_CellValuePushed;
             view.CellFormatting += View_CellFormatting;
+            view.CellPainting += View_CellPainting;
+            view.CellMouseClick += View_CellMouseClick;
             view.ColumnHeaderMouseClick += View_ColumnHeaderMouseClick;
             view.CellClick += View_CellClick;
             view.CellContentClick += View_CellContentClick;
@@ -339,6 +341,54 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!cell.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = cell.Appearance.BackColor;
                 if (!cell.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = cell.Appearance.ForeColor;
             }
+        }
+
+        /// <summary>The buttons of a cell's own text editor (its EditorComponent) with their
+        /// places inside the cell: ButtonsLeft from the left edge, ButtonsRight from the right.</summary>
+        private List<KeyValuePair<UltraWinEditors.EditorButtonBase, Rectangle>> EditorButtons(UltraGridCell cell, Size size)
+        {
+            var list = new List<KeyValuePair<UltraWinEditors.EditorButtonBase, Rectangle>>();
+            if (!(cell?.EditorComponent is UltraWinEditors.TextEditorControlBase editor)) return list;
+            int Width(UltraWinEditors.EditorButtonBase b) => b.Width > 0 ? b.Width : TextRenderer.MeasureText(b.Caption, view.Font).Width + 10;
+            int left = 0, right = size.Width;
+            foreach (var b in editor.ButtonsLeft) { list.Add(new KeyValuePair<UltraWinEditors.EditorButtonBase, Rectangle>(b, new Rectangle(left + 1, 1, Width(b), size.Height - 3))); left += Width(b) + 1; }
+            foreach (var b in editor.ButtonsRight) { right -= Width(b) + 1; list.Add(new KeyValuePair<UltraWinEditors.EditorButtonBase, Rectangle>(b, new Rectangle(right, 1, Width(b), size.Height - 3))); }
+            return list;
+        }
+
+        /// <summary>Draws a cell that has its own editor with buttons: the buttons, then the text beside them.</summary>
+        private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            var buttons = EditorButtons(cell, e.CellBounds.Size);
+            if (buttons.Count == 0) return;
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            e.PaintBackground(e.ClipBounds, selected);
+            var text = e.CellBounds;
+            foreach (var b in buttons)
+            {
+                var r = b.Value;
+                r.Offset(e.CellBounds.Location);
+                ControlPaint.DrawButton(e.Graphics, r, ButtonState.Normal);
+                TextRenderer.DrawText(e.Graphics, b.Key.Caption, view.Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
+                if (r.Left - e.CellBounds.Left < e.CellBounds.Width / 2) text = Rectangle.FromLTRB(Math.Max(text.Left, r.Right + 2), text.Top, text.Right, text.Bottom);
+                else text = Rectangle.FromLTRB(text.Left, text.Top, Math.Min(text.Right, r.Left - 2), text.Bottom);
+            }
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font ?? view.Font, text,
+                selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            e.Handled = true;
+        }
+
+        /// <summary>A click on a button drawn in a cell raises its editor's EditorButtonClick with the cell as the context.</summary>
+        private void View_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            var hit = EditorButtons(cell, view.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Size)
+                .FirstOrDefault(b => b.Value.Contains(e.Location));
+            if (hit.Key != null)
+                Post(() => ((UltraWinEditors.TextEditorControlBase)cell.EditorComponent).RaiseEditorButtonClick(hit.Key, cell));
         }
 
         private void View_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
