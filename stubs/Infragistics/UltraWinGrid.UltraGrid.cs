@@ -476,6 +476,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // The view's first current cell is set while rebinding, without activation; a click
+            // on that row activates it.
+            ActivateCurrentRow();
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell != null) ClickCell?.Invoke(this, new ClickCellEventArgs(cell));
         }
@@ -505,7 +508,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (syncing) return;
+            if (!syncing) ActivateCurrentRow();
+        }
+
+        private void ActivateCurrentRow()
+        {
             var row = ActiveRow;
             if (row == null || row == lastActive) return;
             lastActive = row;

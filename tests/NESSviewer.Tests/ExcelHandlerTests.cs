@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -29,18 +28,14 @@ public class ExcelHandlerTests
     [Fact]
     public void VerifyExcelCols_ListsMissingColumnsButNotRemove()
     {
-        // The columns of the Hostname tab's table.
-        var table = new DataTable();
-        table.Columns.Add("Hostname", typeof(string));
-        table.Columns.Add("IP", typeof(string));
-        table.Columns.Add("Remove", typeof(string));
-
+        DataTables.createDThosts();
         var workbook = new Workbook();
         Worksheet sheet = workbook.Worksheets.Add("Hosts");
         sheet.Rows[0].Cells[0].Value = "Hostname";
         sheet.Rows[0].Cells[1].Value = "Address";
 
-        Assert.Equal(new[] { "IP" }, excelHandler.verifyExcelCols(table, sheet).ToArray());
+        // _dthosts holds Hostname, IP and Remove.
+        Assert.Equal(new[] { "IP" }, excelHandler.verifyExcelCols(DataTables._dthosts, sheet).ToArray());
     }
 
     [Fact]
@@ -61,35 +56,16 @@ public class ExcelHandlerTests
             grid.DataSource = table;
             grid.DisplayLayout.Bands[0].ColumnFilters["Hostname"].FilterConditions.Add(FilterComparisionOperator.Equals, "web01");
 
-            // Answers the save dialog as a user would: types the path and clicks Save.
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => AnswerSaveDialog(timer, path);
-            timer.Start();
-            excelHandler.saveGridToExcel(grid);
-            timer.Dispose();
-
-            Workbook saved = null;
-            DateTime until = DateTime.Now.AddSeconds(15);
-            while (saved == null && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                if (File.Exists(path))
-                {
-                    saved = excelHandler.loadExcelWorkbook(path);
-                }
-            }
-
-            Assert.NotNull(saved);
-            var texts = saved.Worksheets.Cast<Worksheet>()
-                .SelectMany(ws => ws.Rows.Cast<WorksheetRow>())
-                .SelectMany(row => row.Cells.Cast<WorksheetCell>())
-                .Select(cell => cell.GetText())
-                .ToList();
-            Assert.Contains("web01", texts);
-            Assert.DoesNotContain("db01", texts);
+            using (TestSupport.AnswerFileDialog(path))
+                excelHandler.saveGridToExcel(grid);
         }
 
+        Workbook saved = excelHandler.loadExcelWorkbook(path);
         File.Delete(path);
+        Assert.NotNull(saved);
+        var texts = saved.Worksheets.SelectMany(ws => ws.Rows).SelectMany(row => row.Cells).Select(cell => cell.GetText()).ToList();
+        Assert.Contains("web01", texts);
+        Assert.DoesNotContain("db01", texts);
     }
 
     [Fact]
@@ -97,12 +73,14 @@ public class ExcelHandlerTests
     {
         string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
         var workbook = new Workbook();
-        workbook.Worksheets.Add("Notes").Rows[0].Cells[0].Value = "not the descriptions";
-        Worksheet sheet = workbook.Worksheets.Add("Descriptions");
-        sheet.Rows[0].Cells[0].Value = "Hostname";
-        sheet.Rows[0].Cells[1].Value = "Description";
-        sheet.Rows[1].Cells[0].Value = "web01";
-        sheet.Rows[1].Cells[1].Value = "Public web server";
+        foreach (var (name, host) in new[] { ("Old", "db01"), ("Descriptions", "web01") })
+        {
+            Worksheet sheet = workbook.Worksheets.Add(name);
+            sheet.Rows[0].Cells[0].Value = "Hostname";
+            sheet.Rows[0].Cells[1].Value = "Description";
+            sheet.Rows[1].Cells[0].Value = host;
+            sheet.Rows[1].Cells[1].Value = "Public web server";
+        }
         workbook.Save(path);
 
         using (var form = new Form())
@@ -111,6 +89,7 @@ public class ExcelHandlerTests
             form.Controls.Add(uc);
             form.Show();
             Application.DoEvents();
+            DataTables._dtdescriptions.Clear();
 
             // Picks the second sheet in the sheet chooser and clicks Import.
             var timer = new Timer { Interval = 100 };
@@ -119,48 +98,22 @@ public class ExcelHandlerTests
                 PopupExcelImport popup = Application.OpenForms.OfType<PopupExcelImport>().FirstOrDefault();
                 if (popup == null) return;
                 timer.Stop();
-                AllControls(popup).OfType<ComboBox>().Single().SelectedItem = "Descriptions";
-                AllControls(popup).OfType<Button>().Single().PerformClick();
+                TestSupport.AllControls(popup).OfType<ComboBox>().Single().SelectedItem = "Descriptions";
+                TestSupport.AllControls(popup).OfType<Button>().Single().PerformClick();
             };
             timer.Start();
             uc.loadDescriptionsExcel(path).Wait();
             timer.Dispose();
 
-            var table = (DataTable)AllControls(uc).OfType<UltraGrid>().Single().DataSource;
-            DataRow row = table.AsEnumerable().Single(r => r.Field<string>("Hostname") == "web01");
-            Assert.Equal("Public web server", row["Description"]);
-            Assert.DoesNotContain(table.AsEnumerable(), r => r.Field<string>("Hostname") == "not the descriptions");
-        }
-
-        File.Delete(path);
-    }
-
-    private static void AnswerSaveDialog(Timer timer, string path)
-    {
-        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-        {
-            List<Control> controls = AllControls(open).ToList();
-            ComboBox fileName = controls.OfType<ComboBox>()
-                .FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-            Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
-            if (fileName != null && save != null)
+            try
             {
-                timer.Stop();
-                fileName.Text = path;
-                save.PerformClick();
-                return;
+                Assert.Equal("web01|Public web server|REMOVE",
+                    string.Join("|", DataTables._dtdescriptions.Rows.Cast<DataRow>().Single().ItemArray));
             }
-        }
-    }
-
-    private static IEnumerable<Control> AllControls(Control parent)
-    {
-        foreach (Control child in parent.Controls)
-        {
-            yield return child;
-            foreach (Control grandchild in AllControls(child))
+            finally
             {
-                yield return grandchild;
+                DataTables._dtdescriptions.Clear();
+                File.Delete(path);
             }
         }
     }

@@ -5,6 +5,11 @@ using System.Linq;
 using System.Windows.Forms;
 using NessViewer;
 using NessViewer.Properties;
+using Xunit;
+
+// The program keeps its scan data, settings and saved layouts process-wide, and WinForms wants one
+// UI thread: the test classes run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>What several test classes share: the sample scan, the controls of a form, and the
 /// answers to the dialogs and message boxes that the program opens.</summary>
