@@ -103,6 +103,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (c == null)
                 {
                     c = new UltraGridColumn(dc.ColumnName);
+                    // The header shows the DataColumn's caption where it has one of its own.
+                    if (dc.Caption != dc.ColumnName) c.Header.caption = dc.Caption;
                     var prior = band == old ? null : old?.Columns.Find(dc.ColumnName);
                     if (prior != null) c.CopyDisplayFrom(prior);
                     else c.Header.visiblePosition = i;
