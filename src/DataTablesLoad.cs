@@ -36,11 +36,6 @@ namespace NessViewer
 
         private static readonly object sync = new object();
 
-        // The tabs subscribe to the events while the form loads, so the class is first used on
-        // the UI thread and keeps that thread's context. Without a form (tests) it stays null.
-        private static readonly SynchronizationContext uiContext;
-        private static readonly int uiThread;
-
         /// <summary>Rows whose Hostname came from the Hostname tab rather than from the scan.</summary>
         private static readonly HashSet<DataRow> hostnamesFromList = new HashSet<DataRow>();
 
@@ -65,12 +60,6 @@ namespace NessViewer
             new[] { "exploit_framework_d2_elliot", "D2 Elliot" },
             new[] { "exploit_framework_exploithub", "ExploitHub" },
         };
-
-        static DataTablesLoad()
-        {
-            uiContext = SynchronizationContext.Current as WindowsFormsSynchronizationContext;
-            uiThread = Thread.CurrentThread.ManagedThreadId;
-        }
 
         #region Loading
 
@@ -855,13 +844,15 @@ namespace NessViewer
         }
 
         /// <summary>
-        /// Runs the action on the UI thread when there is one and this is not it.
+        /// Runs the action on the thread of the open form, whose grids show these tables, when
+        /// this is another thread; with no form open it runs here.
         /// </summary>
         private static void onUI(Action action)
         {
-            if (uiContext != null && Thread.CurrentThread.ManagedThreadId != uiThread)
+            Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && !f.IsDisposed);
+            if (form != null && form.InvokeRequired)
             {
-                uiContext.Send(_ => action(), null);
+                form.Invoke(action);
             }
             else
             {
