@@ -17,17 +17,11 @@ using Xunit;
 [Collection("DataTables")]
 public class DashboardTabsTests : IDisposable
 {
-    private static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "sample.nessus");
     private readonly Form form = new Form();
 
     public DashboardTabsTests()
     {
-        Settings s = Settings.Default;
-        s.removeOldHosts = s.ucFilesNessusRemoveFQDN = s.severityUseSTIG = s.DashSeverity = false;
-        s.ucRemediationPlanPath = "";
-        DataTablesLoad.removeAll();
-        DataTablesLoad.loadNESSUS(Sample);
-        DataTablesLoad.postLoadNessusTasks();
+        TestSupport.LoadSample();
     }
 
     public void Dispose()

@@ -18,7 +18,6 @@ public class DataTablesCollection { }
 [Collection("DataTables")]
 public class DataLoadTests : IDisposable
 {
-    private static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "sample.nessus");
     private readonly string dir = Path.Combine(Path.GetTempPath(), "nvdata-" + Guid.NewGuid().ToString("N"));
 
     public DataLoadTests()
@@ -50,7 +49,7 @@ public class DataLoadTests : IDisposable
     private string Copy(string name, Func<string, string> edit = null)
     {
         string path = Path.Combine(dir, name);
-        string text = File.ReadAllText(Sample);
+        string text = File.ReadAllText(TestSupport.Sample);
         File.WriteAllText(path, edit == null ? text : edit(text));
         return path;
     }

@@ -18,7 +18,6 @@ using Xunit;
 [Collection("DataTables")]
 public class POAMTests : IDisposable
 {
-    private static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "sample.nessus");
     private readonly Form form = new Form();
     private readonly ucPOAM poam = new ucPOAM { Dock = DockStyle.Fill, Name = "ucPOAM1" };
 
@@ -32,7 +31,7 @@ public class POAMTests : IDisposable
         DataTablesLoad.removeAll();
         form.Controls.Add(poam);
         form.Show();
-        DataTablesLoad.loadNESSUS(Sample);
+        DataTablesLoad.loadNESSUS(TestSupport.Sample);
         DataTablesLoad.postLoadNessusTasks();
         Application.DoEvents();
     }
@@ -95,11 +94,8 @@ public class POAMTests : IDisposable
         try
         {
             // Answers the save dialog as a user would: types the path and clicks Save.
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => AnswerSaveDialog(timer, path);
-            timer.Start();
-            Find<UltraButton>(poam, "ubtnExportExcel").PerformClick();
-            timer.Dispose();
+            using (TestSupport.AnswerFileDialog(path))
+                Find<UltraButton>(poam, "ubtnExportExcel").PerformClick();
             Assert.True(File.Exists(path));
 
             // The eMASS POA&M tab loads the saved file when it starts.
@@ -126,36 +122,6 @@ public class POAMTests : IDisposable
         finally
         {
             File.Delete(path);
-        }
-    }
-
-    private static void AnswerSaveDialog(Timer timer, string path)
-    {
-        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-        {
-            List<Control> controls = AllControls(open).ToList();
-            ComboBox fileName = controls.OfType<ComboBox>()
-                .FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-            Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
-            if (fileName != null && save != null)
-            {
-                timer.Stop();
-                fileName.Text = path;
-                save.PerformClick();
-                return;
-            }
-        }
-    }
-
-    private static IEnumerable<Control> AllControls(Control parent)
-    {
-        foreach (Control child in parent.Controls)
-        {
-            yield return child;
-            foreach (Control grandchild in AllControls(child))
-            {
-                yield return grandchild;
-            }
         }
     }
 }

@@ -19,7 +19,6 @@ using Xunit;
 [Collection("DataTables")]
 public class TestplanTests : IDisposable
 {
-    private static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "sample.nessus");
     private static readonly string[] ScannedIPs = { "192.168.1.10", "192.168.1.20", "192.168.1.30" };
     private readonly string dir = Path.Combine(Path.GetTempPath(), "nvplan-" + Guid.NewGuid().ToString("N"));
 
@@ -34,7 +33,7 @@ public class TestplanTests : IDisposable
         DataTablesLoad.removeAll();
         Directory.CreateDirectory(dir);
         string nessus = Path.Combine(dir, "sample.nessus");
-        File.Copy(Sample, nessus);
+        File.Copy(TestSupport.Sample, nessus);
         DataTablesLoad.loadNESSUS(nessus);
         DataTablesLoad.postLoadNessusTasks();
     }
@@ -106,7 +105,7 @@ public class TestplanTests : IDisposable
             form.Show();
             Application.DoEvents();
 
-            UltraGrid grid = AllControls(uc).OfType<UltraGrid>().Single();
+            UltraGrid grid = TestSupport.AllControls(uc).OfType<UltraGrid>().Single();
             var hosts = grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["HostIP"].Value.ToString()).OrderBy(ip => ip);
             Assert.Equal(ScannedIPs, hosts);
         }
@@ -177,7 +176,7 @@ public class TestplanTests : IDisposable
         {
             foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
             {
-                List<Control> controls = AllControls(open).ToList();
+                List<Control> controls = TestSupport.AllControls(open).ToList();
                 if (open is PopupExcelImport)
                 {
                     controls.OfType<Button>().Single(b => b.Text == "Import").PerformClick();
@@ -197,20 +196,11 @@ public class TestplanTests : IDisposable
         timer.Start();
         try
         {
-            return Record.Exception(() => AllControls(uc).OfType<Button>().Single(b => b.Name == button).PerformClick());
+            return Record.Exception(() => TestSupport.AllControls(uc).OfType<Button>().Single(b => b.Name == button).PerformClick());
         }
         finally
         {
             timer.Dispose();
-        }
-    }
-
-    private static IEnumerable<Control> AllControls(Control parent)
-    {
-        foreach (Control child in parent.Controls)
-        {
-            yield return child;
-            foreach (Control grandchild in AllControls(child)) yield return grandchild;
         }
     }
 }
