@@ -61,6 +61,22 @@ namespace NessViewer
             new[] { "exploit_framework_exploithub", "ExploitHub" },
         };
 
+        /// <summary>
+        /// The POA&amp;M rules read the severity basis of the Options tab: a new basis applies them again.
+        /// </summary>
+        static DataTablesLoad()
+        {
+            ucOptions.severitychange += (s, e) =>
+            {
+                lock (sync)
+                {
+                    createTables();
+                    if (poamLoaded()) { applyPoam(); }
+                }
+                poamStatus();
+            };
+        }
+
         #region Loading
 
         /// <summary>
@@ -384,6 +400,14 @@ namespace NessViewer
 
         public static void RemoveNessusFile(string path)
         {
+            if (Settings.Default.removeOldHosts)
+            {
+                // The files left may hold a host's newest scan now, whose rows the rule had dropped: read them again.
+                lock (sync) { createTables(); removeFileRows(path); }
+                foreach (string file in DataTables._dtFilesNessus.AsEnumerable().Select(r => r.Field<string>("Filename/Path")).ToList()) { loadNESSUS(file); }
+                postLoadNessusTasks();
+                return;
+            }
             lock (sync)
             {
                 createTables();
@@ -446,6 +470,7 @@ namespace NessViewer
         /// <summary>
         /// Fills blank Hostnames from the IP list of the Hostname tab. A name filled earlier
         /// follows the list: it changes with it, and goes blank again once its IP leaves the list.
+        /// The scan status rows take the new names and descriptions.
         /// </summary>
         public static void Update_NessusData_Hosts()
         {
@@ -454,12 +479,14 @@ namespace NessViewer
                 createTables();
                 fillHostnames();
                 fillDescriptions();
+                buildScanStatus();
             }
             raise(reload);
         }
 
         /// <summary>
-        /// Sets Host Description from the Description tab by Hostname, "" for hosts it lacks.
+        /// Sets Host Description from the Description tab by Hostname, "" for hosts it lacks, on
+        /// the findings and the scan status rows.
         /// </summary>
         public static void Update_NessusData_Descriptions()
         {
@@ -467,6 +494,7 @@ namespace NessViewer
             {
                 createTables();
                 fillDescriptions();
+                buildScanStatus();
             }
             raise(reload);
         }
@@ -757,7 +785,8 @@ namespace NessViewer
 
         /// <summary>
         /// Copies the loaded remediation plan onto the findings by plugin id; findings the plan
-        /// does not list are blank. Finishes synchronously.
+        /// does not list are blank. With no plan loaded they keep the placeholder. Finishes
+        /// synchronously.
         /// </summary>
         public static Task updateNessusRemediationPlan()
         {
@@ -765,7 +794,8 @@ namespace NessViewer
             {
                 createTables();
                 DataTables.createDTremediationplan();
-                applyRemediationPlan();
+                if (remediationPlanLoaded()) { applyRemediationPlan(); }
+                else { foreach (string column in remediationColumns) { setAll(column, noPlan); } }
             }
             raise(reload);
             return Task.CompletedTask;
@@ -872,21 +902,20 @@ namespace NessViewer
         }
 
         /// <summary>
-        /// Nessus 0-4 gives Information, Low, Moderate, High, Very High. With severityUseSTIG a
-        /// STIG category takes over: CAT I High, CAT II Moderate, CAT III Low.
+        /// Nessus 0-4 gives Information, Low, Moderate, High, Very High; a STIG category gives
+        /// CAT I High, CAT II Moderate, CAT III Low. With severityUseSTIG the STIG category takes
+        /// over, without it the higher of the two wins.
         /// </summary>
         private static string dodSeverity(int nessus, string stig, bool useStig)
         {
-            if (useStig)
+            int cat = 0;
+            switch (stig.Trim().ToUpperInvariant())
             {
-                switch (stig.Trim().ToUpperInvariant())
-                {
-                    case "I": return "High";
-                    case "II": return "Moderate";
-                    case "III": return "Low";
-                }
+                case "I": cat = 3; break;
+                case "II": cat = 2; break;
+                case "III": cat = 1; break;
             }
-            return dodSeverities[nessus];
+            return dodSeverities[useStig && cat > 0 ? cat : Math.Max(nessus, cat)];
         }
 
         private static string shortName(string name)

@@ -5,7 +5,8 @@ namespace NessViewer
 {
     /// <summary>
     /// Asks for a license key. ReturnValue holds the key typed, "TRIAL_MODE" when the trial is
-    /// chosen, and stays null when the prompt is cancelled or closed.
+    /// chosen, and stays null when the prompt is cancelled or closed. The trial is offered only
+    /// where none was ever started.
     /// </summary>
     public partial class LicenseCodePrompt : Form
     {
@@ -14,6 +15,11 @@ namespace NessViewer
         public LicenseCodePrompt()
         {
             InitializeComponent();
+            if (Properties.Settings.Default.TrialStartDate != default(DateTime))
+            {
+                btnTrial.Visible = false;
+                lblInfo.Text = "NESSviewer needs a license key. Enter your key and click Activate.";
+            }
         }
 
         private void btnActivate_Click(object sender, EventArgs e)

@@ -93,9 +93,10 @@ namespace NessViewer
         }
 
         /// <summary>
-        /// The user picks a worksheet. Row 0 is the header row and names the columns of
-        /// _dttestplan by their captions (HostIP for ip, Asset Type for assettype, and so on);
-        /// every one but Remove must be there, in any order. Each later row becomes a plan row.
+        /// The user picks a worksheet; closing the picker imports nothing. Row 0 is the header
+        /// row and names the columns of _dttestplan by their captions (HostIP for ip, Asset Type
+        /// for assettype, and so on); every one but Remove must be there, in any order. Each
+        /// later row becomes a plan row.
         /// </summary>
         private static void loadTestplanExcel(string fname)
         {
@@ -103,7 +104,7 @@ namespace NessViewer
             if (wb == null) return;
 
             var selectsheet = new PopupExcelImport(wb);
-            selectsheet.ShowDialog();
+            if (selectsheet.ShowDialog() != DialogResult.OK) return;
             var sheet = wb.Worksheets[selectsheet.SelSheet];
 
             // The header row holds captions, so the check runs on a table named by them.

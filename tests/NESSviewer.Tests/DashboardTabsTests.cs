@@ -64,7 +64,30 @@ public class DashboardTabsTests : IDisposable
         DataTable totals = Table(Show(new ucTotals(), "ucTotals1"));
 
         Assert.Equal(new[] { "Very High", "High", "Moderate", "Low", "Information" }, totals.AsEnumerable().Select(r => r.Field<string>("DOD Severity")));
-        Assert.Equal(new[] { 1, 1, 2, 1, 7 }, totals.AsEnumerable().Select(r => r.Field<int>("Total")));
+        // 57608, Medium with STIG CAT I, counts as High.
+        Assert.Equal(new[] { 1, 2, 1, 1, 7 }, totals.AsEnumerable().Select(r => r.Field<int>("Total")));
+    }
+
+    [Fact]
+    public void ScanStatus_TakesTheHostnamesAndDescriptionsOfTheFilesTabs()
+    {
+        var tab = new ucScanStatus();
+        UltraGrid grid = Show(tab, "ucScanStatus1");
+        DataTables.createDThosts();
+        DataTables.createDTdescriptions();
+        DataTables._dthosts.Rows.Add("linux01", "192.168.1.20");
+        DataTables._dtdescriptions.Rows.Add("linux01", "Build server");
+        DataTablesLoad.Update_NessusData_Hosts();          // as the Hostname and Description tabs apply them
+        DataTablesLoad.Update_NessusData_Descriptions();
+        tab.Visible = false;
+        tab.Visible = true;
+        Application.DoEvents();
+
+        UltraGridRow linux = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["HostIP"].Text == "192.168.1.20");
+        Assert.Equal("linux01", linux.Cells["Host"].Text);
+        Assert.Equal("Build server", linux.Cells["Host Description"].Text);
+        DataTables._dthosts.Clear();
+        DataTables._dtdescriptions.Clear();
     }
 
     [Fact]

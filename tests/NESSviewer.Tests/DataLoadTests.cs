@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using NessViewer;
 using NessViewer.Properties;
@@ -83,7 +85,7 @@ public class DataLoadTests : IDisposable
             DataTables._dtvulns.AsEnumerable().Select(r => r.Field<string>("Nessus Severity")).Distinct().OrderBy(x => x));
         DataRow crit = Rows("PluginIDNoURL = '97833'").Single();
         Assert.Equal("Very High", crit["DOD Severity"]);
-        Assert.Equal("Moderate", Rows("PluginIDNoURL = '57608'").Single()["DOD Severity"]);
+        Assert.Equal("Moderate", Rows("PluginIDNoURL = '85582'").Single()["DOD Severity"]);
         Assert.Contains("href", crit.Field<string>("PluginID"));
         Assert.Equal(445, crit["Port"]);
         Assert.Equal("web01.example.com", crit["Hostname"]);
@@ -103,6 +105,22 @@ public class DataLoadTests : IDisposable
         Assert.Equal("Sample Network Scan", f["Report Name"]);
         Assert.Equal(3, DataTables._dthostcpe.Rows.Count);
         Assert.Contains(DataTables._dthostcpe.AsEnumerable(), r => r.Field<string>("CPE") == "cpe:/o:microsoft:windows_server_2019" && r.Field<string>("Label") == "Microsoft Windows Server 2019");
+    }
+
+    [Fact]
+    public void DodSeverity_TheHigherOfNessusAndStig_UnlessStigIsPreferred()
+    {
+        // 70658 (Low) gets CAT I, 187315 (High) CAT III; 57608 (Medium) has CAT I.
+        string file = Copy("a.nessus", t => t
+            .Replace("<risk_factor>Low</risk_factor>", "<risk_factor>Low</risk_factor><stig_severity>I</stig_severity>")
+            .Replace("(CVE-2023-48795)\" pluginFamily=\"Misc.\">", "(CVE-2023-48795)\" pluginFamily=\"Misc.\"><stig_severity>III</stig_severity>"));
+        string[] ids = { "70658", "57608", "187315" };
+        Load(file);
+        Assert.Equal(new[] { "High", "High", "High" }, ids.Select(id => Rows("PluginIDNoURL = '" + id + "'").Single().Field<string>("DOD Severity")));
+
+        Settings.Default.severityUseSTIG = true;
+        Load(file);
+        Assert.Equal(new[] { "High", "High", "Low" }, ids.Select(id => Rows("PluginIDNoURL = '" + id + "'").Single().Field<string>("DOD Severity")));
     }
 
     [Fact]
@@ -206,6 +224,21 @@ public class DataLoadTests : IDisposable
     }
 
     [Fact]
+    public void RemoveNessusFile_WithRemoveOldHosts_BringsBackTheHostsOlderScan()
+    {
+        string a = Copy("a.nessus");
+        string b = Copy("b.nessus", t => t.Replace("<tag name=\"HOST_START\">Mon Jan 15 10:00:00 2024", "<tag name=\"HOST_START\">Mon Jan 22 10:00:00 2024"));
+        Settings.Default.removeOldHosts = true;
+        Load(a, b);
+        DataTablesLoad.RemoveNessusFile(b);               // as the REMOVE cell button does
+        DataRow[] web = Rows("[Host IP] = '192.168.1.10'");
+        Assert.Equal(6, web.Length);
+        Assert.All(web, r => Assert.Equal(a, r["Filename/Path"]));
+        Assert.Equal(12, DataTables._dtvulns.Rows.Count);
+        Assert.Equal(3, DataTables._dtscanstatus.Rows.Count);
+    }
+
+    [Fact]
     public void UpdateHosts_FillsBlankHostnamesFromTheListAndFollowsIt()
     {
         Load(Copy("a.nessus"));
@@ -294,6 +327,30 @@ public class DataLoadTests : IDisposable
     }
 
     [Fact]
+    public void SeverityBasisSetInOptions_AppliesThePoamRulesAgain()
+    {
+        // 57608 is Nessus Medium and DOD High (STIG CAT I); only High findings are overdue.
+        Settings.Default.severityUseSTIG = true;
+        Settings.Default.poamCriticalage = Settings.Default.poamCAT2age = Settings.Default.poamCAT3age = 100000;
+        Load(Copy("a.nessus"));
+        LoadPoam("187315", "Ongoing");
+        DataTablesLoad.loadeMASSpoam();
+        DataTablesLoad.poamStatus();
+        Assert.Equal("Good", DashboardStatus.POAMstatus);
+
+        using (var form = new Form())
+        {
+            var options = new ucOptions { Dock = DockStyle.Fill };
+            form.Controls.Add(options);
+            form.Show();
+            Application.DoEvents();
+            ((CheckBox)options.Controls.Find("chkboxSeverityCalc", true)[0]).Checked = true;
+        }
+        Assert.Equal("POA&M required", Rows("PluginIDNoURL = '57608'").Single()["eMASS POA&M Status"]);
+        Assert.Equal("Bad", DashboardStatus.POAMstatus);
+    }
+
+    [Fact]
     public void EmassPoam_StatusFromTheItemsAndClearedAgain()
     {
         Load(Copy("a.nessus"));
@@ -332,6 +389,22 @@ public class DataLoadTests : IDisposable
 
         DataTablesLoad.clearRemediationPlanStatus();
         Assert.All(DataTables._dtvulns.AsEnumerable(), r => Assert.Equal("No Remediation Plan Loaded", r["Remediation POC"]));
+    }
+
+    [Fact]
+    public async Task RemediationCellEdit_RefusedWithNoPlan_KeepsThePlaceholder()
+    {
+        Load(Copy("a.nessus"));
+        // What the Analyze cell edit runs (ucvulns AfterCellUpdate), the message answered with OK.
+        Rows("PluginIDNoURL = '97833'").Single()["Remediation POC"] = "Ops";
+        var messages = new List<string>();
+        using (TestSupport.AnswerMessageBoxes(messages)) { ucRemediationPlan.editRemediationItem("97833", "Remediation POC", "Ops"); }
+        await ucRemediationPlan.loadRemediationPlan(Settings.Default.ucRemediationPlanPath);
+        await DataTablesLoad.updateNessusRemediationPlan();
+
+        Assert.Contains(messages, m => m.Contains("No Remediation Plan loaded"));
+        Assert.All(DataTables._dtvulns.AsEnumerable(), r => Assert.All(new[] { "Remediation Action", "Remediation Category", "Remediation ECD", "Remediation POC", "Remediation Details", "Mitigation" },
+            c => Assert.Equal("No Remediation Plan Loaded", r[c])));
     }
 
     [Fact]

@@ -127,6 +127,28 @@ public class LicensingTests
         }
     }
 
+    [Fact]
+    public void LicenseCodePrompt_AfterAnExpiredTrial_OffersNoTrial()
+    {
+        var saved = Settings["TrialStartDate"];
+        try
+        {
+            Settings["TrialStartDate"] = DateTime.UtcNow.AddDays(-20);
+            using (var form = new LicenseCodePrompt())
+            {
+                bool offered = true;
+                form.Shown += (s, e) => { offered = form.Controls.Find("btnTrial", true)[0].Visible; form.BeginInvoke((Action)form.Close); };
+                form.ShowDialog();
+                Assert.False(offered);
+                Assert.Null(form.ReturnValue);
+            }
+        }
+        finally
+        {
+            Settings["TrialStartDate"] = saved;
+        }
+    }
+
     /// <summary>Shows the form modally, as Form1 does, and presses the button (or closes the window).</summary>
     private static DialogResult ShowAndPress(Form form, string button)
     {

@@ -72,11 +72,20 @@ public class TestplanTests : IDisposable
     public void Testplan_AssetNotScannedAndHostNotOnPlanAreBad()
     {
         // .30 is missing from the plan and .99 was never scanned.
-        using (ImportPlan("192.168.1.10", "192.168.1.20", "192.168.1.99")) { }
+        using (ImportPlan(new[] { "192.168.1.10", "192.168.1.20", "192.168.1.99" })) { }
 
         Assert.Equal("Bad", DashboardStatus.testplanStatus);
         Assert.Equal("No", DataTables._dttestplan.Select("ip = '192.168.1.99'").Single()["Test Result Loaded"]);
         Assert.Equal("No", DataTables._dtscanstatus.Select("HostIP = '192.168.1.30'").Single()["In Testplan?"]);
+    }
+
+    [Fact]
+    public void Testplan_SheetPickerClosed_ImportsNothing()
+    {
+        using (ImportPlan(ScannedIPs, closePicker: true)) { }
+
+        Assert.Empty(DataTables._dttestplan.Rows);
+        Assert.Null(DashboardStatus.testplanStatus);
     }
 
     [Fact]
@@ -137,10 +146,10 @@ public class TestplanTests : IDisposable
 
     /// <summary>
     /// Writes a test plan workbook, its header row naming the plan columns by their captions, one
-    /// asset per IP, and loads it through the Testplan tab's Excel button. The tab stays open
-    /// until the returned form is disposed.
+    /// asset per IP, and loads it through the Testplan tab's Excel button (or closes the sheet
+    /// picker). The tab stays open until the returned form is disposed.
     /// </summary>
-    private Form ImportPlan(params string[] ips)
+    private Form ImportPlan(string[] ips, bool closePicker = false)
     {
         var captions = DataTables._dttestplan.Columns.Cast<DataColumn>()
             .Where(c => c.ColumnName != "Remove").Select(c => c.Caption).ToList();
@@ -160,16 +169,16 @@ public class TestplanTests : IDisposable
         form.Controls.Add(uc);
         form.Show();
         Application.DoEvents();
-        Exception ex = Click(uc, "ubtnImportExcel", path);
+        Exception ex = Click(uc, "ubtnImportExcel", path, closePicker);
         Assert.Null(ex);
         return form;
     }
 
     /// <summary>
     /// Clicks the named button while a timer answers the dialogs it opens: a file dialog gets the
-    /// path typed and Open/Save clicked, the sheet picker gets Import clicked.
+    /// path typed and Open/Save clicked, the sheet picker gets Import clicked (or is closed).
     /// </summary>
-    private static Exception Click(Control uc, string button, string path)
+    private static Exception Click(Control uc, string button, string path, bool closePicker = false)
     {
         var timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
@@ -179,7 +188,8 @@ public class TestplanTests : IDisposable
                 List<Control> controls = TestSupport.AllControls(open).ToList();
                 if (open is PopupExcelImport)
                 {
-                    controls.OfType<Button>().Single(b => b.Text == "Import").PerformClick();
+                    if (closePicker) open.Close();
+                    else controls.OfType<Button>().Single(b => b.Text == "Import").PerformClick();
                     return;
                 }
                 ComboBox fileName = controls.OfType<ComboBox>()
