@@ -119,9 +119,11 @@ namespace NessViewer
             // Levels are linked by class names. toggleVisibility(name) shows or hides the elements
             // with class name, and collapsing also hides every element whose class contains name
             // followed by a dash, which covers all deeper levels. The first matched element
-            // decides between expanding and collapsing. buildHierarchySection here must emit the
-            // same names as BuildHierarchySection, because filterReport swaps in its output. Only
-            // one filter applies at a time; changing one resets the others to All.
+            // decides between expanding and collapsing. An item's marker is the + or - that opens
+            // its leading <strong>; only that changes, and detail rows have none.
+            // buildHierarchySection here must emit the same names and markup as
+            // BuildHierarchySection, because filterReport swaps in its output. Only one filter
+            // applies at a time; changing one resets the others to All.
             return @"
             <script>
 
@@ -135,7 +137,7 @@ namespace NessViewer
                     elements[i].style.display = isCollapsing ? 'none' : 'block';
                     var element = elements[i];
                     var elementText = element.innerHTML;
-                    element.innerHTML = isCollapsing ? elementText.replace('+', '-') : elementText.replace('-', '+');
+                    element.innerHTML = elementText.replace(/^<strong>[+-]/, isCollapsing ? '<strong>-' : '<strong>+');
                 }
                 if (isCollapsing) {
                     var nestedElements = document.querySelectorAll(`[class*='${className}-']`);
@@ -144,7 +146,7 @@ namespace NessViewer
                         // Change the symbol of nested elements to +
                         var nestedElement = nestedElements[j];
                         var nestedText = nestedElement.innerHTML;
-                        nestedElement.innerHTML = nestedText.replace('-', '+');
+                        nestedElement.innerHTML = nestedText.replace(/^<strong>-/, '<strong>+');
                     }
                 }
 
@@ -152,7 +154,7 @@ namespace NessViewer
                 var clickedElement = event.currentTarget;
                 if (clickedElement) {
                     var currentText = clickedElement.innerHTML;
-                    clickedElement.innerHTML = isCollapsing ? currentText.replace('-', '+') : currentText.replace('+', '-');
+                    clickedElement.innerHTML = currentText.replace(/^<strong>[+-]/, isCollapsing ? '<strong>+' : '<strong>-');
                 }
             }
 

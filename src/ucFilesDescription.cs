@@ -42,8 +42,7 @@ namespace NessViewer
                 if (Path.GetExtension(descpath).ToLower() == ".csv") await loadDescriptionsCSV(descpath);
                 if (Path.GetExtension(descpath).ToLower() == ".xlsx" || Path.GetExtension(descpath).ToLower() == ".xls") await loadDescriptionsExcel(descpath);
                 // This runs even when the extension matched none of the loaders above, so the
-                // saved path is stored again as it was. The path is only assigned in memory here;
-                // this control writes settings to disk only when the checkbox changes.
+                // saved path is stored again as it was.
                 postloadDescriptions(descpath);
             }
 
@@ -150,6 +149,7 @@ namespace NessViewer
         public async Task postloadDescriptions(string fname)
         {
             Properties.Settings.Default.ucDescriptionsFile = fname;
+            Properties.Settings.Default.Save();
             DataTablesLoad.Update_NessusData_Descriptions();
             CheckDescriptionDuplicates();
             ultraGrid1.DisplayLayout.GroupByBox.Prompt = Style.setGridGroupPrompt(ultraGrid1);

@@ -239,10 +239,11 @@ namespace NessViewer {
         /// </summary>
         private void Choosedata() {
             if (checkBox1.Checked) {
+                // The grouped load reads DataTables._dtdvl, which only the ungrouped load refills,
+                // so after a scan load that runs first.
+                if (this.reload) { this.Loadxmldata(); }
                 this.Loadgroup();
             } else {
-                // The ungrouped load also refills DataTables._dtdvl, which the grouped load reads
-                // from.
                 this.Loadxmldata();
             }
 
@@ -662,7 +663,7 @@ namespace NessViewer {
                 IPaddr = string.Join($"{Properties.Settings.Default.GroupSeparator}{separatorCr}", g.Select(z => z.Field<string>("IP Address"))),
                 Protocol = g.First().Field<string>("Protocol"),
                 Port = g.First().Field<int>("Port"),
-                Exploit = g.First().Field<string>("Exploit Framework"),
+                Exploit = g.First().Field<string>("Exploit Available"),
                 Macaddr = string.Join($"{Properties.Settings.Default.GroupSeparator}{separatorCr}", g.Select(z => z.Field<string>("MAC Address"))),
                 DNSname = string.Join($"{Properties.Settings.Default.GroupSeparator}{separatorCr}", g.Select(z => z.Field<string>("DNS Name"))),
                 Netbios = string.Join($"{Properties.Settings.Default.GroupSeparator}{separatorCr}", g.Select(z => z.Field<string>("NetBIOS"))),

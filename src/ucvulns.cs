@@ -435,6 +435,9 @@ namespace NessViewer
         {
             //load column values in column object
             //dont remove this, this is used in linq query
+            // The ungrouped text filter comes off first: every row is grouped, and the grouped
+            // table gets the box's filter below.
+            DataTables._dtvulns.DefaultView.RowFilter = null;
             ultraGrid1.DataSource = DataTables._dtvulns;
             // Cleared first so each regrouping replaces the previous result instead of appending
             // to it.

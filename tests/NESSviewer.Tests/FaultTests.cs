@@ -25,7 +25,7 @@ using Xunit;
 public class FaultTests : IDisposable
 {
     private static readonly string[] Touched = { "ucDVLseparateReports", "ExcelExportSplit", "ClassificationMarking", "dashboardAllPorts",
-        "dashboardEnforceScanAge", "dashboardScanAge", "dashboardPluginAge", "ucemasspoamload", "ucemasspoamfilepath" };
+        "dashboardEnforceScanAge", "dashboardScanAge", "dashboardPluginAge", "ucemasspoamload", "ucemasspoamfilepath", "EulaNotAccepted", "TrialStartDate" };
     private readonly Dictionary<string, object> settings = Touched.ToDictionary(n => n, n => Settings.Default[n]);
     private readonly List<string> temps = new List<string>();
     private readonly Form form = new Form { Width = 1200, Height = 800 };
@@ -157,6 +157,25 @@ public class FaultTests : IDisposable
         Assert.Equal(12, Column(grid, "Plugin Name").Length);
     }
 
+    [Fact]
+    public void Analyze_ClearingTheFilterWhileGrouped_GroupsEveryRowAgain()
+    {
+        var tab = Show(new ucvulns(), "ucvulns1");
+        Load(null, tab);
+        UltraGrid grid = Grid(tab);
+        Control filter = Find<Control>(tab, "ufteFilter");
+        Type(filter, "SSH", () => Column(grid, "Plugin Name").Length < 12);
+        Find<CheckBox>(tab, "chkboxGroup").Checked = true;
+        Pump();
+        Assert.Equal(2, Column(grid, "PluginName").Length);
+
+        // The filter box's X.
+        Control clear = filter.Controls.Cast<Control>().Single(c => c.Dock == DockStyle.Right);
+        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(clear, new object[] { EventArgs.Empty });
+
+        Assert.Equal(10, Column(grid, "PluginName").Length);
+    }
+
     // ---- eMASS POA&M ----
 
     /// <summary>An eMASS POA&amp;M export: header on row 7 (its first cell blank), then item 1
@@ -234,6 +253,22 @@ public class FaultTests : IDisposable
     }
 
     [Fact]
+    public void Dvl_GroupTickedBeforeALoad_ShowsEachRowsExploitAvailable_AndFollowsTheNextScan()
+    {
+        var tab = Show(new ucdvl(), "ucdvl1");
+        UltraGrid grid = Grid(tab);
+        Find<CheckBox>(tab, "checkBox1").Checked = true;
+        Load(null, tab);
+
+        // Only MS17-010 has an exploit (by Canvas, Core and Metasploit).
+        Assert.All(grid.Rows.GetFilteredInNonGroupByRows(), r =>
+            Assert.Equal(r.Cells["Plugin Name"].Text.StartsWith("MS17-010") ? "true" : "false", r.Cells["Exploit Available"].Text));
+
+        Load(new[] { SampleWith(s => s.Replace("192.168.1.", "10.9.9.")) }, tab);
+        Assert.All(Column(grid, "IP Address"), ip => Assert.StartsWith("10.9.9.", ip));
+    }
+
+    [Fact]
     public void Dvl_OneReportPerScan_CancelInTheSaveDialogWritesNothing()
     {
         var tab = Show(new ucdvl(), "ucdvl1");
@@ -296,6 +331,41 @@ public class FaultTests : IDisposable
             Assert.Equal(new string('x', 32675) + "***OUTPUT EXCEEDED 32,767 CHARACTER LIMIT OF EXCEL AND HAD BEEN TRUNCATED***", Assert.Single(longCells));
     }
 
+    /// <summary>Writes the HTML report through its button, then runs the page's toggle script's
+    /// text swaps, as the browser runs them on an item's innerHTML, on every item of the tree (its
+    /// marker + or -): they may change the marker, the first character of the item's strong, and
+    /// nothing else.</summary>
+    [Fact]
+    public void ReportsHtml_TogglingAnItemChangesOnlyTheMarkers()
+    {
+        var tab = Show(new ucReportsHTML(), "ucReportsHTML1");
+        Load(null);
+        string path = Temp(".html");
+        // The step that opens the page with the default program may throw after writing it.
+        using (TestSupport.AnswerFileDialog(path))
+            Record.Exception(() => Find<UltraButton>(tab, "ubtnHTML").PerformClick());
+
+        string page = File.ReadAllText(path);
+        string tree = page.Substring(page.IndexOf("<div id='hierarchySection'>"));
+        var items = Regex.Matches(tree, "<div [^>]*class='tree-item[^>]*>(.*?)</div>").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+        Assert.Contains("<strong>+ 97833 - MS17-010: Security Update for Microsoft Windows SMB Server</strong> (1)", items);
+        items.AddRange(items.Where(i => i.StartsWith("<strong>+")).Select(i => "<strong>-" + i.Substring(9)).ToList());
+        string toggle = page.Substring(page.IndexOf("function toggleVisibility"), page.IndexOf("function resetOtherFilters") - page.IndexOf("function toggleVisibility"));
+        var swaps = Regex.Matches(toggle, @"\.replace\((/[^/]+/|'[^']*'), ([^;]*?)\)[ ;]").Cast<Match>().ToList();
+        Assert.NotEmpty(swaps);
+        foreach (Match swap in swaps)
+        {
+            string p = swap.Groups[1].Value;
+            var pattern = new Regex(p.StartsWith("/") ? p.Trim('/') : Regex.Escape(p.Trim('\'')));
+            foreach (Match with in Regex.Matches(swap.Groups[2].Value, "'([^']*)'"))
+                foreach (string item in items)
+                {
+                    string after = pattern.Replace(item, with.Groups[1].Value, 1);
+                    Assert.True(after == item || item.StartsWith("<strong>") && after.Remove(8, 1) == item.Remove(8, 1), swap.Value + ": " + item + " -> " + after);
+                }
+        }
+    }
+
     // ---- Host Info ----
 
     [Fact]
@@ -344,6 +414,61 @@ public class FaultTests : IDisposable
         string body = classPopupDashboard.popupDashboard("poam").Content.Text;
 
         Assert.StartsWith("1 POA&M line items with status of Ongoing have milestones that are expired", body);
+    }
+
+    // ---- Program start ----
+
+    /// <summary>NVMain runs the program; once the main window shows, Reports > Generate Report
+    /// is pressed with nothing ticked. Its handler lets an exception out, which the message loop
+    /// hands to Application.OnThreadException: the standard exception dialog shows it, Ignore is
+    /// pressed, and the main window stays open.</summary>
+    [Fact]
+    public void Start_AnExceptionAHandlerLetsOut_ShowsTheExceptionDialog_AndTheProgramGoesOn()
+    {
+        Settings.Default.EulaNotAccepted = false;
+        Settings.Default.TrialStartDate = DateTime.UtcNow.AddDays(-1);
+        TestSupport.LoadSample();
+        var shown = new List<string>();
+        bool goesOn = false;
+        var user = new System.Windows.Forms.Timer { Interval = 300 };
+        user.Tick += (s, e) =>
+        {
+            Form1 main = Application.OpenForms.OfType<Form1>().FirstOrDefault();
+            if (main == null || !main.Visible || Application.OpenForms.Cast<Form>().Any(f => f.Modal)) return;
+            user.Stop();
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)main.Controls.Find("ultraTabControl1", true)[0];
+            tabs.SelectedTab = tabs.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().Single(t => t.ToolTipText == "Reports");
+            var reports = (Infragistics.Win.UltraWinTabControl.UltraTabControl)main.Controls.Find("ultraTabControl3", true)[0];
+            reports.SelectedTab = reports.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().Single(t => t.Text == "Generate Report");
+            Application.DoEvents();
+            try
+            {
+                using (TestSupport.AnswerFileDialog(Temp(".xlsx")))
+                    Find<UltraButton>(Find<Control>(main, "ucGenerateReports1"), "ubtnExcel").PerformClick();
+            }
+            catch (Exception ex) { Application.OnThreadException(ex); }
+            goesOn = !main.IsDisposed && main.Visible;
+            main.Close();
+        };
+        var answer = new System.Windows.Forms.Timer { Interval = 100 };
+        answer.Tick += (s, e) =>
+        {
+            foreach (ThreadExceptionDialog dialog in Application.OpenForms.OfType<ThreadExceptionDialog>().ToList())
+            {
+                shown.Add(dialog.Controls.Find("labelException", true)[0].Text);
+                ((Button)dialog.Controls.Find("buttonIgnore", true)[0]).PerformClick();
+            }
+        };
+        user.Start();
+        answer.Start();
+        using (TestSupport.AnswerMessageBoxes(null))
+            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+        user.Dispose();
+        answer.Dispose();
+        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) open.Dispose();
+
+        Assert.Equal(new[] { "Workbooks need at least one worksheet." }, shown);
+        Assert.True(goesOn);
     }
 
     // ---- View ----

@@ -30,7 +30,7 @@ public class TabTests : IDisposable
     {
         Directory.CreateDirectory(dir);
         Settings s = Settings.Default;
-        s.TipsEnabledNoHost = s.ucHostnamesLoad = s.ucemasspoamload = s.ucRemediationPlanLoad = false;
+        s.TipsEnabledNoHost = s.ucHostnamesLoad = s.ucemasspoamload = s.ucRemediationPlanLoad = s.ucDescriptionsLoad = false;
         DataTables.createDThosts();
         DataTables._dthosts.Clear();
         DataTablesLoad.removeAll();
@@ -40,7 +40,10 @@ public class TabTests : IDisposable
     {
         form.Dispose();
         foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f is PopupForm || f is ColumnChooserDialog).ToList()) open.Dispose();
-        Settings.Default.ucRemediationPlanPath = Settings.Default.ucemasspoamfilepath = "";
+        Settings.Default.ucRemediationPlanPath = Settings.Default.ucemasspoamfilepath = Settings.Default.ucDescriptionsFile = "";
+        Settings.Default.ucDescriptionsLoad = false;
+        Settings.Default.Save();
+        DataTables._dtdescriptions?.Clear();
         uceMASSpoam._dtpoam.Clear();
         DataTables._dtemasspoam.Clear();
         DataTables._dtremediationplan.Clear();
@@ -165,6 +168,28 @@ public class TabTests : IDisposable
         Assert.Equal("db01|192.168.1.20", string.Join("|", DataTables._dthosts.Rows.Cast<DataRow>().Single().ItemArray.Take(2)));
         Assert.All(DataTables._dtvulns.Select("[Host IP] = '192.168.1.20'"), r => Assert.Equal("db01", r["Hostname"]));
         Assert.All(DataTables._dtvulns.Select("[Host IP] = '192.168.1.10'"), r => Assert.Equal("web01.example.com", r["Hostname"]));
+    }
+
+    [Fact]
+    public void Description_AutoLoadTickedBeforeAnImport_LoadsThatFileAtTheNextStart()
+    {
+        string path = Path.Combine(dir, "descriptions.xml");
+        File.WriteAllText(path, "<hostdescriptions><item><HOST_NAME>web01.example.com</HOST_NAME><DESCRIPTION>Web server</DESCRIPTION></item></hostdescriptions>");
+        var tab = Show(new ucFilesDescription(), "ucFilesDescription1");
+        Find<CheckBox>(tab, "chkboxLoad").Checked = true;
+        using (TestSupport.AnswerFileDialog(path, "Open"))
+            Find<UltraButton>(tab, "ubtnImportXML").PerformClick();
+
+        // The next start reads the saved settings, and its Description tab loads them.
+        Settings.Default.Reload();
+        DataTables._dtdescriptions.Clear();
+        using (var next = new Form())
+        {
+            next.Controls.Add(new ucFilesDescription { Name = "ucFilesDescription1", Dock = DockStyle.Fill });
+            next.Show();
+            Application.DoEvents();
+        }
+        Assert.Equal("web01.example.com|Web server", string.Join("|", DataTables._dtdescriptions.Rows.Cast<DataRow>().Single().ItemArray.Take(2)));
     }
 
     [Fact]
