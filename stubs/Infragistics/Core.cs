@@ -2,6 +2,7 @@
 // Infragistics can't be had here, so this library replaces the parts that NESSviewer calls on plain WinForms.
 using System;
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
@@ -119,6 +120,10 @@ namespace Infragistics.Win
             int row = v == VAlign.Default ? Row(fallback) : v == VAlign.Top ? 0 : v == VAlign.Middle ? 1 : 2;
             return (ContentAlignment)(1 << (row * 4 + col));
         }
+
+        internal static TextFormatFlags ToFlags(ContentAlignment a) =>
+            new[] { TextFormatFlags.Left, TextFormatFlags.HorizontalCenter, TextFormatFlags.Right }[Column(a)]
+            | new[] { TextFormatFlags.Top, TextFormatFlags.VerticalCenter, TextFormatFlags.Bottom }[Row(a)];
 
         private static int Column(ContentAlignment a)
         {

@@ -19,7 +19,8 @@ namespace Infragistics.Win.FormattedLinkLabel
 
     /// <summary>
     /// Turns formatted text (a, br, p, span... tags and character entities) into the text it shows
-    /// and the links in it. Text with no tags is shown as it is.
+    /// and the links in it. Text with no tags is shown as it is, its character entities read
+    /// ("&amp;amp;" as "&amp;").
     /// </summary>
     internal static class FormattedText
     {
@@ -39,7 +40,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         internal static string Parse(string value, out List<Link> links)
         {
             links = new List<Link>();
-            if (string.IsNullOrEmpty(value) || !IsFormatted(value)) return value ?? "";
+            if (string.IsNullOrEmpty(value) || !IsFormatted(value)) return WebUtility.HtmlDecode(value ?? "");
             var text = new StringBuilder();
             int pos = 0, linkStart = -1;
             string href = null;
@@ -76,7 +77,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         }
     }
 
-    /// <summary>A label showing formatted text; its links open in the browser.</summary>
+    /// <summary>A label showing formatted text ("&" as it is); its links open in the browser.</summary>
     public class UltraFormattedLinkLabel : LinkLabel
     {
         private object value;
@@ -84,6 +85,7 @@ namespace Infragistics.Win.FormattedLinkLabel
 
         public UltraFormattedLinkLabel()
         {
+            UseMnemonic = false;
             LinkAppearance = new Appearance();
             LinkAppearance.Changed += (s, e) => { if (!LinkAppearance.ForeColor.IsEmpty) LinkColor = LinkAppearance.ForeColor; };
             LinkClicked += (s, e) => { if (e.Link.LinkData is string href) FormattedText.Open(href); };

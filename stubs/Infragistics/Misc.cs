@@ -157,6 +157,14 @@ namespace Infragistics.Win.Misc
 
         private void AppearanceChanged(object sender, EventArgs e) => ApplyAppearance();
 
+        /// <summary>Mono's Label draws no line that is taller than the label: such a line is drawn clipped.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Image != null || Font.Height <= ClientSize.Height) { base.OnPaint(e); return; }
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                AlignHelper.ToFlags(TextAlign) | (UseMnemonic ? TextFormatFlags.Default : TextFormatFlags.NoPrefix));
+        }
+
         private void ApplyAppearance()
         {
             appearance.ApplyTo(this);
@@ -167,16 +175,42 @@ namespace Infragistics.Win.Misc
         }
     }
 
-    /// <summary>A panel whose children live in ClientArea; AutoScroll scrolls the client area.</summary>
+    /// <summary>
+    /// A panel whose children live in ClientArea, which covers the panel's display rectangle (inside
+    /// its padding) from the start, so children anchored while the designer fills it keep their place;
+    /// AutoScroll scrolls the client area. With AutoSize the panel takes the size of the client
+    /// area's children plus its padding.
+    /// </summary>
     public class UltraPanel : Panel
     {
         public UltraPanel()
         {
             ClientArea = new Panel { Dock = DockStyle.Fill, Name = "ClientArea" };
             Controls.Add(ClientArea);
+            // A child that moves or grows in the client area resizes an AutoSize panel.
+            ClientArea.Layout += (s, e) => { if (AutoSize) Parent?.PerformLayout(this, "Bounds"); };
         }
 
         public Panel ClientArea { get; }
+
+        public override Size GetPreferredSize(Size proposedSize) =>
+            ClientArea.GetPreferredSize(Size.Empty) + Padding.Size + (Size - ClientSize);
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            FitClientArea();
+            base.OnSizeChanged(e);
+        }
+
+        protected override void OnPaddingChanged(EventArgs e)
+        {
+            FitClientArea();
+            base.OnPaddingChanged(e);
+        }
+
+        private void FitClientArea() =>
+            ClientArea.Bounds = new Rectangle(Padding.Left, Padding.Top,
+                Math.Max(0, ClientSize.Width - Padding.Horizontal), Math.Max(0, ClientSize.Height - Padding.Vertical));
 
         public override bool AutoScroll
         {
@@ -367,7 +401,7 @@ namespace Infragistics.Win.Misc
             }
             if (!string.IsNullOrEmpty(Caption))
             {
-                caption = new Label { Text = Caption, AutoSize = true, Dock = DockStyle.Top, ForeColor = fore, Padding = new Padding(0, 0, 0, 6) };
+                caption = new Label { Text = Caption, UseMnemonic = false, AutoSize = true, Dock = DockStyle.Top, ForeColor = fore, Padding = new Padding(0, 0, 0, 6) };
                 caption.Font = CaptionAppearance.FontData.Apply(font);
                 if (!CaptionAppearance.ForeColor.IsEmpty) caption.ForeColor = CaptionAppearance.ForeColor;
                 panel.Controls.Add(caption);
@@ -377,7 +411,10 @@ namespace Infragistics.Win.Misc
             var height = panel.Padding.Vertical;
             if (Content != null)
             {
-                var size = Content.AutoSize ? Content.GetPreferredSize(Size.Empty) : Content.Size;
+                // An AutoSize content wraps at its maximum width (none when 0) and keeps the size it
+                // takes there: Mono's AutoSize would cut a wrapped label back to one line.
+                var size = Content.AutoSize ? Content.GetPreferredSize(new Size(Content.MaximumSize.Width, 0)) : Content.Size;
+                Content.AutoSize = false;
                 Content.Size = size;
                 width = size.Width;
                 height += size.Height;

@@ -23,7 +23,15 @@ namespace Infragistics.Win.UltraWinDataSource
         public void BeginInit() { }
         public void EndInit() { }
 
-        internal void Changed() => table = null;
+        /// <summary>Raised when the designer adds columns or rows, so that a control bound
+        /// before then shows them.</summary>
+        internal event EventHandler Filled;
+
+        internal void Changed()
+        {
+            table = null;
+            Filled?.Invoke(this, EventArgs.Empty);
+        }
 
         /// <summary>The rows as a table with one column per band column.</summary>
         internal DataTable Table

@@ -136,7 +136,7 @@ namespace Infragistics.Win.UltraWinForm
                 if (!string.IsNullOrEmpty(caption))
                 {
                     var font = look.FontData.Apply(Font);
-                    var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis |
+                    var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix |
                                 (look.TextHAlign == HAlign.Right ? TextFormatFlags.Right
                                     : look.TextHAlign == HAlign.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
                     var rect = ClientRectangle;

@@ -52,7 +52,8 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
     }
 
     /// <summary>Raised before a data cell is written at CurrentRowIndex/CurrentColumnIndex;
-    /// Cancel leaves the cell unwritten.</summary>
+    /// Cancel leaves the cell unwritten. A moved CurrentRowIndex moves this cell only: the row's
+    /// other cells stay on their row.</summary>
     public class CellExportingEventArgs : ExcelExportEventArgs
     {
         internal CellExportingEventArgs(Worksheet worksheet, int rowIndex, int columnIndex, object gridValue) : base(worksheet, rowIndex, columnIndex)
@@ -76,7 +77,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
             container?.Add(this);
         }
 
-        /// <summary>All: the header row is bold. None: values only.</summary>
+        /// <summary>All: the header row is bold, in the grid's header colours. None: values only.</summary>
         public ExportFormattingOptions ExportFormattingOptions { get; set; } = ExportFormattingOptions.All;
 
         public event CellExportingEventHandler CellExporting;
@@ -104,6 +105,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                 .OrderBy(p => p.Column.Header.VisiblePosition).ThenBy(p => p.Order)
                 .Select(p => p.Column).ToList();
             var widths = new int[columns.Count];
+            var header = grid.DisplayLayout.Override.HeaderAppearance;
 
             var started = new ExportStartedEventArgs(worksheet, startRow, startColumn);
             ExportStarted?.Invoke(this, started);
@@ -115,7 +117,12 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                 var caption = columns[i].Header.Caption;
                 var cell = worksheet.Rows[row].Cells[firstColumn + i];
                 cell.Value = caption;
-                if (ExportFormattingOptions == ExportFormattingOptions.All) cell.Xl.Style.Font.Bold = true;
+                if (ExportFormattingOptions == ExportFormattingOptions.All)
+                {
+                    cell.Xl.Style.Font.Bold = true;
+                    if (!header.BackColor.IsEmpty) cell.Xl.Style.Fill.BackgroundColor = XLColor.FromColor(header.BackColor);
+                    if (!header.ForeColor.IsEmpty) cell.Xl.Style.Font.FontColor = XLColor.FromColor(header.ForeColor);
+                }
                 widths[i] = Math.Max(widths[i], caption?.Length ?? 0);
             }
             row++;
@@ -128,12 +135,11 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                     var value = gridRow.Cells[columns[i].Key].Value ?? DBNull.Value;
                     var e = new CellExportingEventArgs(worksheet, row, col, value);
                     CellExporting?.Invoke(this, e);
-                    row = e.CurrentRowIndex;
                     col = e.CurrentColumnIndex;
                     if (!e.Cancel)
                     {
                         var shown = Shown(value);
-                        worksheet.Rows[row].Cells[col].Value = shown;
+                        worksheet.Rows[e.CurrentRowIndex].Cells[col].Value = shown;
                         if (shown is string s) widths[i] = Math.Max(widths[i], s.Split('\n').Max(l => l.Length));
                         else if (shown != null) widths[i] = Math.Max(widths[i], 12);
                     }

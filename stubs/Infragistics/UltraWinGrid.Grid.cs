@@ -53,8 +53,10 @@ namespace Infragistics.Win.UltraWinGrid
         private void Bind(object value)
         {
             if (view != null) view.ListChanged -= OnListChanged;
+            if (dataSource is UltraDataSource oldSource) oldSource.Filled -= OnSourceFilled;
             var oldTable = view?.Table;
             dataSource = value;
+            if (value is UltraDataSource source) source.Filled += OnSourceFilled;
             view = value as DataView ?? (value as DataTable)?.DefaultView ?? (value as UltraDataSource)?.Table.DefaultView;
             binding = true;
             try
@@ -75,6 +77,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             RefreshDisplay();
         }
+
+        /// <summary>The bound UltraDataSource got columns or rows: bound again to show them.</summary>
+        private void OnSourceFilled(object sender, EventArgs e) => Bind(sender);
 
         /// <summary>Makes band 0 match the bound table. The same table keeps its band; another
         /// table gets a new band that takes the display settings of columns with the same key.</summary>

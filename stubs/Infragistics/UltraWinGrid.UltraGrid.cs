@@ -101,6 +101,13 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>A control the program adds to the grid (a hint over it) is shown in front of the view.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control != view && e.Control != groupByBox) e.Control.BringToFront();
+        }
+
         /// <summary>Deletes the selected rows from the bound table.</summary>
         public void DeleteSelectedRows(bool displayPrompt) => DeleteRows(SelectedRowList.ToList());
 
@@ -224,6 +231,15 @@ namespace Infragistics.Win.UltraWinGrid
             view.Font = layout.Appearance.FontData.Apply(Font);
             view.BackgroundColor = Pick(layout.Appearance.BackColor, SystemColors.Window);
             var cells = view.DefaultCellStyle;
+            // The view's cell style keeps the font it was made with; rows and the header row take
+            // the height of their font (at least the view's own 22 and 23).
+            cells.Font = view.Font;
+            int rowHeight = Math.Max(22, view.Font.Height + 9);
+            if (view.RowTemplate.Height != rowHeight)
+            {
+                view.RowTemplate.Height = rowHeight;
+                foreach (DataGridViewRow r in view.Rows) r.Height = rowHeight;
+            }
             cells.BackColor = Pick(o.RowAppearance.BackColor, o.CellAppearance.BackColor, SystemColors.Window);
             cells.ForeColor = Pick(o.RowAppearance.ForeColor, o.CellAppearance.ForeColor, layout.Appearance.ForeColor, SystemColors.WindowText);
             cells.SelectionBackColor = Pick(o.ActiveRowAppearance.BackColor, SystemColors.Highlight);
@@ -237,6 +253,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.ColumnHeadersDefaultCellStyle.BackColor = Pick(header.BackColor, SystemColors.Control);
             view.ColumnHeadersDefaultCellStyle.ForeColor = Pick(header.ForeColor, SystemColors.ControlText);
             view.ColumnHeadersDefaultCellStyle.Font = header.FontData.Apply(view.Font);
+            view.ColumnHeadersHeight = Math.Max(23, view.ColumnHeadersDefaultCellStyle.Font.Height + 10);
             view.ColumnHeadersDefaultCellStyle.Alignment = Align(header.TextHAlign);
             view.GridColor = Pick(o.CellAppearance.BorderColor, o.RowAppearance.BorderColor, SystemColors.ControlDark);
             view.RowHeadersVisible = o.RowSelectors == DefaultableBoolean.True;
@@ -359,10 +376,10 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Draws a cell that has its own editor with buttons: the buttons, then the text beside them.</summary>
         private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (e.ColumnIndex < 0) return;
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             var buttons = EditorButtons(cell, e.CellBounds.Size);
-            if (buttons.Count == 0) return;
+            if (buttons.Count == 0) { PaintAmpersands(e); return; }
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             e.PaintBackground(e.ClipBounds, selected);
             var text = e.CellBounds;
@@ -377,6 +394,39 @@ namespace Infragistics.Win.UltraWinGrid
             }
             TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font ?? view.Font, text,
                 selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            e.Handled = true;
+        }
+
+        /// <summary>The view draws "&amp;" as a mnemonic prefix; a cell or header text that holds one
+        /// is drawn here as it is, in the view's places (a header with its sort glyph).</summary>
+        private void PaintAmpersands(DataGridViewCellPaintingEventArgs e)
+        {
+            var text = Convert.ToString(e.FormattedValue);
+            if (text.IndexOf('&') < 0 || (e.RowIndex >= 0 && view.IsCurrentCellInEditMode && view.CurrentCell?.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex)) return;
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            var color = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            var r = e.CellBounds;
+            var flags = TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis | TextFormatFlags.TextBoxControl | TextFormatFlags.VerticalCenter;
+            if (e.RowIndex < 0)
+            {
+                r = new Rectangle(r.X, r.Y, r.Width - 2, r.Height - 2);
+                var glyph = view.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection;
+                int x = e.CellBounds.Right - 14, y = e.CellBounds.Y + (e.CellBounds.Height - 4) / 2;
+                if (glyph != SortOrder.None)
+                    using (var brush = new SolidBrush(color))
+                        e.Graphics.FillPolygon(brush, glyph == SortOrder.Ascending
+                            ? new[] { new Point(x + 4, y), new Point(x + 9, y + 6), new Point(x - 1, y + 6) }
+                            : new[] { new Point(x - 1, y), new Point(x + 9, y), new Point(x + 4, y + 6) });
+            }
+            else
+            {
+                var p = e.CellStyle.Padding;
+                r = new Rectangle(r.X + p.Left, r.Y + p.Top + 1, r.Width - p.Horizontal - 3, r.Height - p.Vertical - 4);
+                var a = e.CellStyle.Alignment;
+                if (a == DataGridViewContentAlignment.MiddleCenter) flags |= TextFormatFlags.HorizontalCenter;
+                else if (a == DataGridViewContentAlignment.MiddleRight) flags |= TextFormatFlags.Right;
+            }
+            TextRenderer.DrawText(e.Graphics, text, e.CellStyle.Font, r, color, flags);
             e.Handled = true;
         }
 

@@ -222,6 +222,10 @@ namespace Infragistics.Win.UltraWinTabControl
         private void ShowSelectedPage()
         {
             var page = selectedTab?.TabPage;
+            // Every page stays visible until the tab control is created, so that the controls of
+            // all pages are created with it (their user controls run Load at start); then only the
+            // selected page shows.
+            if (!Created) return;
             foreach (var p in Controls.OfType<UltraTabPageControl>())
                 if (p != page) p.Visible = false;
             if (SharedControlsPage != null) SharedControlsPage.Visible = false;
@@ -235,9 +239,15 @@ namespace Infragistics.Win.UltraWinTabControl
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
-            if (e.Control is UltraTabPageControl || e.Control is UltraTabSharedControlsPage)
+            if (e.Control is UltraTabSharedControlsPage || (Created && e.Control is UltraTabPageControl))
                 e.Control.Visible = e.Control is UltraTabPageControl p && p.Tab != null && p.Tab == selectedTab;
             base.OnControlAdded(e);
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ShowSelectedPage();
         }
 
         private Image TabImage(UltraTab tab)
@@ -349,7 +359,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 }
                 if (textSize.Width > 0)
                     TextRenderer.DrawText(g, tab.Text, font, new Rectangle(x, rect.Y, Math.Max(0, rect.Right - x), rect.Height), fore,
-                        TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                        TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.HidePrefix);
 
                 if (selected && Focused && ShowFocusCues &&
                     !DrawFilterHelper.Skips(DrawFilter, DrawPhase.BeforeDrawFocus, new TabItemUIElement(controlElement, tab, rect), g))

@@ -46,6 +46,25 @@ public class OptionsTests : IDisposable
         return form.Controls.Find("ucOptions1", true)[0];
     }
 
+    /// <summary>Presses the options' font button and picks the size in the font dialog.</summary>
+    private static void PickFontSize(Control options, string button, string size)
+    {
+        var pickSize = new Timer { Interval = 100 };
+        pickSize.Tick += (s, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Font");
+            if (dialog == null) return;
+            pickSize.Stop();
+            ListBox sizes = TestSupport.AllControls(dialog).OfType<ListBox>().First();
+            sizes.SelectedIndex = sizes.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == size);
+            TestSupport.AllControls(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+        };
+        pickSize.Start();
+        ((Button)options.Controls.Find(button, true)[0]).PerformClick();
+        pickSize.Dispose();
+        StartTests.Pump();
+    }
+
     [Fact]
     public void LicenceStatus_ShowsTheTrial_AndReturnLicenseWithoutActivationIsRefused()
     {
@@ -86,25 +105,30 @@ public class OptionsTests : IDisposable
         Assert.Equal(Color.FromArgb(16, 11, 7).ToArgb(), form.Controls.Find("ucvulns1", true)[0].BackColor.ToArgb());
 
         // The font button: 12 pt picked in the font dialog; Form1's dashboard buttons take it 2 pt smaller.
-        var pickSize = new Timer { Interval = 100 };
-        pickSize.Tick += (s, e) =>
-        {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Font");
-            if (dialog == null) return;
-            pickSize.Stop();
-            ListBox sizes = TestSupport.AllControls(dialog).OfType<ListBox>().First();
-            sizes.SelectedIndex = sizes.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "12");
-            TestSupport.AllControls(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick();
-        };
-        pickSize.Start();
-        ((Button)options.Controls.Find("ubtnFontAllOther", true)[0]).PerformClick();
-        pickSize.Dispose();
-        StartTests.Pump();
+        PickFontSize(options, "ubtnFontAllOther", "12");
         Assert.Equal(10f, form.Controls.Find("ubtnScanStatus", true)[0].Font.Size);
 
         var next = new Settings();
         Assert.Equal(dark.ToArgb(), next.ColorSidepanel.ToArgb());
         Assert.Equal("dark.xml", next.GridPreset);
         Assert.Equal(12f, next.FontAllOther.Size);
+    }
+
+    [Fact]
+    public void GridFont_ShowsInTheCellsAndHeadersOfAGrid()
+    {
+        TestSupport.LoadSample();
+        Control options = OpenOptions();
+
+        PickFontSize(options, "ubtnGridFont", "14");
+
+        // The .NESSUS tab's grid, with the sample's file in its one row.
+        var view = form.Controls.Find("ugFiles", true)[0].Controls.OfType<DataGridView>().Single();
+        Font cells = view.Rows[0].Cells[0].InheritedStyle.Font;
+        Assert.Equal(14f, cells.SizeInPoints);
+        Assert.True(view.Rows[0].Height > cells.Height);
+        Assert.Equal(14f, view.ColumnHeadersDefaultCellStyle.Font.SizeInPoints);
+        Assert.True(view.ColumnHeadersHeight > view.ColumnHeadersDefaultCellStyle.Font.Height);
+        DataTablesLoad.removeAll();
     }
 }

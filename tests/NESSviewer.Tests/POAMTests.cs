@@ -6,14 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using NessViewer;
 using NessViewer.Properties;
 using Xunit;
 
 /// <summary>
 /// Reports > POA&amp;M (ucPOAM) on Data/sample.nessus, placed on a form as Form1 places it. The
-/// sample has five plugins above Information: 97833 (Very High), 187315 (High), 57608 and 85582
-/// (Moderate), 70658 (Low).
+/// sample has five plugins above Information: 97833 (Very High), 57608 (Moderate, STIG CAT I: High),
+/// 187315 (High), 85582 (Moderate), 70658 (Low).
 /// </summary>
 [Collection("DataTables")]
 public class POAMTests : IDisposable
@@ -54,12 +55,21 @@ public class POAMTests : IDisposable
     [Fact]
     public void LoadedScans_GiveOneItemPerPluginAboveInformation()
     {
-        Assert.Equal(new[] { "97833", "187315", "57608", "85582", "70658" },
+        Assert.Equal(new[] { "97833", "57608", "187315", "85582", "70658" },
             DataTables._dtpoam.AsEnumerable().Select(r => r.Field<string>("Security Checks")));
         DataRow critical = Items()["97833"];
         Assert.Equal("Very High", critical["Raw Severity"]);
         Assert.Equal("web01.example.com", critical["Devices Affected"]);
         Assert.Equal("No", critical["In eMASS POA&M?"]);
+    }
+
+    [Fact]
+    public void VeryHighSeverityCombo_ListsItsFiveValues()
+    {
+        // The designer binds this combo before its data source's rows are added.
+        ComboBox list = Find<UltraCombo>(poam, "ucmboRAsevVeryHigh").Controls.OfType<ComboBox>().Single();
+
+        Assert.Equal(new[] { "Very Low", "Low", "Moderate", "High", "Very High" }, list.Items.Cast<string>());
     }
 
     [Fact]

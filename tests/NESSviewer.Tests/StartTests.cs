@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
@@ -35,6 +36,7 @@ public class StartTests : IDisposable
         form?.Dispose();
         foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Dispose();
         DataTablesLoad.removeAll();
+        DataTables._dthosts.Clear();
         foreach (var pair in saved) Settings.Default[pair.Key] = pair.Value;
         Settings.Default.Save();
     }
@@ -129,6 +131,86 @@ public class StartTests : IDisposable
         };
         Assert.Equal(colours[DashboardStatus.scanStatus], scanStatus.BackColor);
         Assert.Equal(colours[DashboardStatus.pluginStatus], pluginStatus.BackColor);
+    }
+
+    /// <summary>Selects the main tab with this tool tip, or the tab with this text in tabControl.</summary>
+    private void Select(string tab, string tabControl = "ultraTabControl1")
+    {
+        var tabs = (UltraTabControl)form.Controls.Find(tabControl, true)[0];
+        tabs.SelectedTab = tabs.Tabs.Single(t => t.ToolTipText == tab || t.Text == tab);
+        Pump();
+    }
+
+    private Control Find(string name, string within) => form.Controls.Find(within, true)[0].Controls.Find(name, true)[0];
+
+    [Fact]
+    public void Toolbars_ShowTheirControlsInsideTheWindow()
+    {
+        Settings.Default.TrialStartDate = DateTime.UtcNow.AddDays(-1);
+        form = Start(new List<string>());
+
+        void AssertShown(Control button)
+        {
+            Assert.True(button.Visible, button.Name);
+            Assert.True(form.ClientRectangle.Contains(form.RectangleToClient(button.RectangleToScreen(button.ClientRectangle))), button.Name);
+        }
+        Select("Analyze");
+        Assert.True(Find("ultraPanel2", "ucvulns1").Height >= Find("ufteFilter", "ucvulns1").Bottom);
+        AssertShown(Find("ubtnExprtexcel", "ucvulns1"));
+        Select("Dashboard");
+        Select("Scan Information", "ultraTabControl4");
+        AssertShown(Find("ubtnExportExcel", "ucScanInformation1"));
+    }
+
+    [Fact]
+    public void AutoLoadedHostnames_NameTheHostsOfAScanOpenedRightAfterStart()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "nv-hosts-" + Guid.NewGuid() + ".csv");
+        File.WriteAllText(file, "Hostname,IP\nlinux20.lab,192.168.1.20\n");
+        Settings.Default.TrialStartDate = DateTime.UtcNow.AddDays(-1);
+        Settings.Default.ucHostnamesLoad = true;
+        Settings.Default.ucHostnamesFile = file;
+        try
+        {
+            form = Start(new List<string>());
+            TestSupport.LoadSample();
+        }
+        finally { File.Delete(file); }
+
+        var rows = DataTables._dtvulns.Select("[Host IP] = '192.168.1.20'");
+        Assert.NotEmpty(rows);
+        Assert.All(rows, r => Assert.Equal("linux20.lab", r["Hostname"]));
+    }
+
+    [Fact]
+    public void ViewAndPorts_FirstVisitAfterAScanIsOpened_ListItsRows()
+    {
+        Settings.Default.TrialStartDate = DateTime.UtcNow.AddDays(-1);
+        form = Start(new List<string>());
+        TestSupport.LoadSample();
+
+        Select("View");
+        Assert.Equal(10, ((UltraGrid)Find("ultraGrid1", "ucview1")).Rows.Count);
+        Select("Ports");
+        Assert.Equal(4, ((UltraGrid)Find("ultraGrid1", "ucports1")).Rows.Count);
+    }
+
+    [Fact]
+    public void DashboardPopups_ShowTheirWholeText_AndAmpersandsAsWritten()
+    {
+        Settings.Default.TrialStartDate = DateTime.UtcNow.AddDays(-1);
+        form = Start(new List<string>());
+        TestSupport.LoadSample();
+
+        ((UltraButton)form.Controls.Find("ubtnScanStatus", true)[0]).PerformClick();
+        var body = TestSupport.AllControls(Application.OpenForms.Cast<Form>().Last()).OfType<UltraFormattedLinkLabel>().Single();
+        Assert.StartsWith("The following issues were detected", body.Text);
+        Assert.Equal(body.GetPreferredSize(new Size(body.Width, 0)).Height, body.Height);
+        Assert.True(body.Height > 4 * body.Font.Height, "the first paragraph wraps");
+
+        ((UltraButton)form.Controls.Find("ubtnPOAM", true).Single(b => b.Text == "POA&&M")).PerformClick();
+        var caption = Application.OpenForms.Cast<Form>().SelectMany(TestSupport.AllControls).OfType<Label>().Single(l => l.Text == "POA&M");
+        Assert.False(caption.UseMnemonic);
     }
 
     [Fact]

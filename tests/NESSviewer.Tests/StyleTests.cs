@@ -117,6 +117,22 @@ public class StyleTests
     }
 
     [Fact]
+    public void NessusTab_ShowsTheDropHintOverItsEmptyGrid()
+    {
+        using (var form = new Form { Width = 1000, Height = 700 })
+        {
+            var files = new ucFilesNessus { Dock = DockStyle.Fill, Name = "ucFilesNessus1" };
+            form.Controls.Add(files);
+            form.Show();
+            Application.DoEvents();
+
+            var grid = (UltraGrid)files.Controls.Find("ugFiles", true).Single();
+            Control shown = grid.GetChildAtPoint(new Point(grid.Width / 2, grid.Height / 2));
+            Assert.Equal("Drag and drop .nessus files here", shown?.Text);
+        }
+    }
+
+    [Fact]
     public void RecentFilesGoFirstWithoutDuplicates()
     {
         var saved = settings["ucemasspoampreviousFiles"];
