@@ -21,6 +21,9 @@ public class DataTablesCollection { }
 public class DataLoadTests : IDisposable
 {
     private readonly string dir = Path.Combine(Path.GetTempPath(), "nvdata-" + Guid.NewGuid().ToString("N"));
+    // The Options checkbox saves the settings: those the tests change are put back for the next class.
+    private static readonly string[] Touched = { "DashSeverity", "severityUseSTIG", "poamCriticalage", "poamCAT1age", "poamCAT2age", "poamCAT3age" };
+    private readonly Dictionary<string, object> settings = Touched.ToDictionary(n => n, n => Settings.Default[n]);
 
     public DataLoadTests()
     {
@@ -43,6 +46,8 @@ public class DataLoadTests : IDisposable
 
     public void Dispose()
     {
+        foreach (var s in settings) Settings.Default[s.Key] = s.Value;
+        Settings.Default.Save();
         uceMASSpoam._dtpoam.Clear();
         DataTablesLoad.removeAll();
         Directory.Delete(dir, true);
