@@ -66,15 +66,7 @@ namespace NessViewer
         /// </summary>
         static DataTablesLoad()
         {
-            ucOptions.severitychange += (s, e) =>
-            {
-                lock (sync)
-                {
-                    createTables();
-                    if (poamLoaded()) { applyPoam(); }
-                }
-                poamStatus();
-            };
+            ucOptions.severitychange += (s, e) => { loadeMASSpoam(); poamStatus(); };
         }
 
         #region Loading
