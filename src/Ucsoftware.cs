@@ -339,6 +339,7 @@ namespace NessViewer
 
             // The placeholder text or null means no filter. The filter is set on the view, so CPE
             // rows appended later are filtered too.
+            DataTables._dtsoftware.DefaultView.RowFilter = "";
             if (ufteFilter.Text != LocalizableStrings.Filter_grid_ && ufteFilter.Text != null)
             {
                 var filterText = escapeLikeValue(ufteFilter.Text);
