@@ -241,7 +241,7 @@ namespace NessViewer
             if (txtboxfltr.Text != Resources.LocalizableStrings.Filter_grid_ && txtboxfltr.Text != null)
             {
                 var filterText = Regex.Replace(txtboxfltr.Text, @"[\[\]\*%]", "[$0]").Replace("'", "''");
-                dtcompare.DefaultView.RowFilter = "Software Like '%" + filterText + "%'";
+                dtcompare.DefaultView.RowFilter = "[Plugin Name] Like '%" + filterText + "%'";
             }
 
             ultraGrid1.DataSource = dtcompare;
