@@ -34,7 +34,7 @@ namespace NessViewer
             ultraGrid1.DataSource = DataTables._dtdescriptions;
 
             // See if they want to autoload a file
-            if (Properties.Settings.Default.ucDescriptionsLoad)
+            if (Properties.Settings.Default.ucDescriptionsLoad && File.Exists(Properties.Settings.Default.ucDescriptionsFile))
             {
                 // Lets try to load host descriptions if a file is saved in settings
                 string descpath = Properties.Settings.Default.ucDescriptionsFile;
@@ -200,7 +200,7 @@ namespace NessViewer
                     if (headers != null)
                         for (var i = 0; i < headers.Length; i++)
                         {
-                            if (rows != null) dr[i] = rows[i];
+                            if (rows != null && i < rows.Length && i < dr.Table.Columns.Count) dr[i] = rows[i];
                         }
 
                     DataTables._dtdescriptions.Rows.Add(dr);
@@ -272,7 +272,7 @@ namespace NessViewer
 
 
 
-        private void ubtnImportXML_Click(object sender, EventArgs e)
+        private async void ubtnImportXML_Click(object sender, EventArgs e)
         {
             var ofd2 = new OpenFileDialog
             {
@@ -291,13 +291,20 @@ namespace NessViewer
             if (ofd2.ShowDialog() != DialogResult.OK) return;
 
             Cursor.Current = Cursors.WaitCursor;
-            loadDescriptionsXML(ofd2.FileName);
-            postloadDescriptions(ofd2.FileName);
+            try
+            {
+                await loadDescriptionsXML(ofd2.FileName);
+                await postloadDescriptions(ofd2.FileName);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
             Cursor.Current = Cursors.Default;
 
         }
 
-        private void ubtnImportCSV_Click(object sender, EventArgs e)
+        private async void ubtnImportCSV_Click(object sender, EventArgs e)
         {
 
             var ofd2 = new OpenFileDialog
@@ -316,14 +323,21 @@ namespace NessViewer
 
             if (ofd2.ShowDialog() != DialogResult.OK) return;
             Cursor.Current = Cursors.WaitCursor;
-            loadDescriptionsCSV(ofd2.FileName);
-            postloadDescriptions(ofd2.FileName);
+            try
+            {
+                await loadDescriptionsCSV(ofd2.FileName);
+                await postloadDescriptions(ofd2.FileName);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
             Cursor.Current = Cursors.Default;
 
 
         }
 
-        private void ubtnImportExcel_Click(object sender, EventArgs e)
+        private async void ubtnImportExcel_Click(object sender, EventArgs e)
         {
             var ofd2 = new OpenFileDialog
             {
@@ -343,8 +357,15 @@ namespace NessViewer
 
             Cursor.Current = Cursors.WaitCursor;
 
-            loadDescriptionsExcel(ofd2.FileName);
-            postloadDescriptions(ofd2.FileName);
+            try
+            {
+                await loadDescriptionsExcel(ofd2.FileName);
+                await postloadDescriptions(ofd2.FileName);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
 
             Cursor.Current = Cursors.Default;
 
