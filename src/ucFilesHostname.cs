@@ -64,7 +64,7 @@ namespace NessViewer
         {
             await DataTables.createDThosts();
             ultraGrid1.DataSource = DataTables._dthosts;
-            if (Settings.Default.ucHostnamesLoad)
+            if (Settings.Default.ucHostnamesLoad && File.Exists(Settings.Default.ucHostnamesFile))
             {
                 string hostdatafile = Settings.Default.ucHostnamesFile;
                 if (Path.GetExtension(hostdatafile).ToLower() == ".xml")
@@ -162,7 +162,7 @@ namespace NessViewer
                     var row = sr.ReadLine()?.Split(',');
                     var newrow = DataTables._dthosts.NewRow();
                     if (header != null)
-                        for (var i = 0; i < header.Length; i++) if (row != null) newrow[i] = row[i];
+                        for (var i = 0; i < header.Length; i++) if (row != null && i < row.Length && i < newrow.Table.Columns.Count) newrow[i] = row[i];
                     DataTables._dthosts.Rows.Add(newrow);
                 }
             }
@@ -224,7 +224,7 @@ namespace NessViewer
             Settings.Default.Save();
         }
 
-        private void ubtnImportXML_Click(object sender, EventArgs e)
+        private async void ubtnImportXML_Click(object sender, EventArgs e)
         {
             var openFileDialog1 = new OpenFileDialog
             {
@@ -241,12 +241,21 @@ namespace NessViewer
             };
             if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
             Cursor.Current = Cursors.WaitCursor;
-            loadHostDataXML(openFileDialog1.FileName);
+            try
+            {
+                await loadHostDataXML(openFileDialog1.FileName);
+            }
+            catch (Exception c)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(c.Message);
+                return;
+            }
             postloadHostData(openFileDialog1.FileName);
             Cursor.Current = Cursors.Default;
         }
 
-        private void ubtnImportCSV_Click(object sender, EventArgs e)
+        private async void ubtnImportCSV_Click(object sender, EventArgs e)
         {
             var openFileDialog2 = new OpenFileDialog
             {
@@ -263,12 +272,21 @@ namespace NessViewer
             };
             if (openFileDialog2.ShowDialog() != DialogResult.OK) return;
             Cursor.Current = Cursors.WaitCursor;
-            loadHostDataCSV(openFileDialog2.FileName);
+            try
+            {
+                await loadHostDataCSV(openFileDialog2.FileName);
+            }
+            catch (Exception c)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(c.Message);
+                return;
+            }
             postloadHostData(openFileDialog2.FileName);
             Cursor.Current = Cursors.Default;
         }
 
-        private void ubtnImportExcel_Click(object sender, EventArgs e)
+        private async void ubtnImportExcel_Click(object sender, EventArgs e)
         {
             var openFileDialog3 = new OpenFileDialog
             {
@@ -285,7 +303,16 @@ namespace NessViewer
             };
             if (openFileDialog3.ShowDialog() != DialogResult.OK) return;
             Cursor.Current = Cursors.WaitCursor;
-            loadHostDataExcel(openFileDialog3.FileName);
+            try
+            {
+                await loadHostDataExcel(openFileDialog3.FileName);
+            }
+            catch (Exception c)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(c.Message);
+                return;
+            }
             postloadHostData(openFileDialog3.FileName);
             Cursor.Current = Cursors.Default;
         }
