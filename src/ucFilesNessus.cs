@@ -184,10 +184,10 @@ namespace NessViewer {
                             } else {
                                 savelocation = folderloc + entry.Name;
                             }
-                            // Any entry whose name contains ".zip" is treated as a nested archive.
+                            // Any entry whose name ends with ".zip" is treated as a nested archive.
                             // It is extracted beside the .nessus files and handled on a later
                             // pass.
-                            if (entry.FullName.Contains(".zip")) {
+                            if (entry.FullName.EndsWith(".zip")) {
                                 entry.ExtractToFile(savelocation, true);
                                 lock (newzipfilelist) {
                                     newzipfilelist.Add(savelocation);
