@@ -21,7 +21,16 @@ namespace NessViewer
         {
             InitializeComponent();
             if (!Properties.Settings.Default.ucRemediationPlanLoad) { return; }
-            loadRemediationPlan(Properties.Settings.Default.ucRemediationPlanPath);
+            autoLoadRemediationPlan(Properties.Settings.Default.ucRemediationPlanPath);
+        }
+
+        private async void autoLoadRemediationPlan(string file)
+        {
+            try { await loadRemediationPlan(file); }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Unable to load remediation plan " + file + "\r\n\r\n" + ex.Message, "Unable to Load Remediation Plan");
+            }
         }
 
         private async void ucRemediationPlan_Load(object sender, EventArgs e)
