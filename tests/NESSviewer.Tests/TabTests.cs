@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -143,6 +144,42 @@ public class TabTests : IDisposable
     }
 
     [Fact]
+    public void Nessus_ZipHoldingAFileNamedLikeAZip_TakesOutOnlyItsScan()
+    {
+        var tab = Show(new ucFilesNessus(), "ucFilesNessus1");
+        string zip = Path.Combine(dir, "scans.zip");
+        using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+        {
+            archive.CreateEntryFromFile(TestSupport.Sample, "sample.nessus");
+            using (var notes = new StreamWriter(archive.CreateEntry("notes.zip.txt").Open())) notes.Write("not an archive");
+        }
+
+        using (TestSupport.AnswerFileDialog(zip, "Open"))
+            Find<UltraButton>(tab, "ubtnOpenZips").PerformClick();
+        Until(() => DataTables._dtFilesNessus.Rows.Count == 1 && Grid(tab).DataSource != null);
+
+        // Only the scan is taken out beside the archive; the text file is not opened as an archive.
+        Assert.Equal(new[] { "sample.nessus", "scans.zip" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
+        Assert.Equal(12, DataTables._dtvulns.Rows.Count);
+    }
+
+    [Fact]
+    public void Hostname_CsvImportWithAShortLine_KeepsTheRowsAfterIt()
+    {
+        string path = Path.Combine(dir, "hosts.csv");
+        File.WriteAllText(path, "Hostname,IP\r\ndb01\r\nweb01,192.168.1.10\r\n");
+        var tab = Show(new ucFilesHostname(), "ucFilesHostname1");
+
+        var messages = new List<string>();
+        using (TestSupport.AnswerFileDialog(path, "Open"))
+        using (TestSupport.AnswerMessageBoxes(messages))
+            Find<UltraButton>(tab, "ubtnImportCSV").PerformClick();
+
+        Assert.Empty(messages);
+        Assert.Equal(new[] { "db01|", "web01|192.168.1.10" }, DataTables._dthosts.Rows.Cast<DataRow>().Select(r => r["Hostname"] + "|" + r["IP"]));
+    }
+
+    [Fact]
     public void Hostname_ExcelImportFillsTheHostsAndBlankScanHostnames()
     {
         string path = Path.Combine(dir, "hosts.xlsx");
@@ -190,6 +227,23 @@ public class TabTests : IDisposable
             Application.DoEvents();
         }
         Assert.Equal("web01.example.com|Web server", string.Join("|", DataTables._dtdescriptions.Rows.Cast<DataRow>().Single().ItemArray.Take(2)));
+    }
+
+    [Fact]
+    public void Description_MalformedXmlImport_ShowsTheErrorAndKeepsTheSavedFile()
+    {
+        string path = Path.Combine(dir, "descriptions.xml");
+        File.WriteAllText(path, "<hostdescriptions><item>");
+        Settings.Default.ucDescriptionsFile = "";
+        var tab = Show(new ucFilesDescription(), "ucFilesDescription1");
+
+        var messages = new List<string>();
+        using (TestSupport.AnswerFileDialog(path, "Open"))
+        using (TestSupport.AnswerMessageBoxes(messages))
+            Find<UltraButton>(tab, "ubtnImportXML").PerformClick();
+
+        Assert.Single(messages);
+        Assert.Equal("", Settings.Default.ucDescriptionsFile);
     }
 
     [Fact]
