@@ -1,740 +1,597 @@
-using Infragistics.Win;
-using Infragistics.Win.Layout;
-using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using Infragistics.Documents.Excel;
+using Infragistics.Win;
+using Infragistics.Win.FormattedLinkLabel;
+using Infragistics.Win.Misc;
+using Infragistics.Win.Peek;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinGrid.ExcelExport;
+using NessViewer.Properties;
+using NessViewer.Resources;
 
 namespace NessViewer
 {
+    /// <summary>
+    /// Reports > POA&amp;M: the eMASS POA&amp;M (Navy format) of the loaded scans, one item per
+    /// plugin found above Information, filled from the defaults the tab's editors give, and its
+    /// export to the workbook layout that the eMASS POA&amp;M tab imports (uceMASSpoam.ImportPOAM).
+    /// The items live in DataTables._dtpoam and are built again whenever the scans or a default
+    /// change, so edits made in the grid last until the next rebuild.
+    /// </summary>
     public partial class ucPOAM : UserControl
     {
         /// <summary>
-        /// Level combos share ultraDataSource1; grid-bag OriginX sets the column, OriginY the
-        /// severity row.
+        /// The DOD severities that get an item, highest first. The index picks the row of the
+        /// per-severity editors: Very High, CAT I (High), CAT II (Moderate), CAT III (Low).
         /// </summary>
-        private void InitializeComponentPart2()
-        {
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Level");
-            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance62 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance63 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance64 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance65 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance66 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance67 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance68 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance69 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance74 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint53 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance166 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint54 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance167 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Level");
-            Infragistics.Win.Appearance appearance169 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance170 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance171 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance172 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance173 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance174 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance175 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance176 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance177 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance178 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance179 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint55 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance180 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint56 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance181 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand3 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Level");
-            Infragistics.Win.Appearance appearance183 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance184 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance185 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance186 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance187 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance188 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance189 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance190 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance191 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance192 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance193 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint57 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance194 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint58 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance195 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand4 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Level");
-            Infragistics.Win.Appearance appearance53 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance75 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance114 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance115 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance116 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance117 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance118 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance119 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance120 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance198 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance199 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint59 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance200 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand5 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Level");
-            Infragistics.Win.Appearance appearance203 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance204 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance205 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance206 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance207 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance208 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance209 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance210 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance211 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance212 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance213 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint61 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance214 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand6 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Level");
-            Infragistics.Win.Appearance appearance216 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance217 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance218 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance219 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance220 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance221 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance222 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance223 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance224 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance225 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance226 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint62 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance227 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand7 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn14 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Level");
-            Infragistics.Win.Appearance appearance229 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance230 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance231 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance232 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance233 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance234 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance235 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance236 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance237 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance238 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance239 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Layout.GridBagConstraint gridBagConstraint63 = new Infragistics.Win.Layout.GridBagConstraint();
-            Infragistics.Win.Appearance appearance240 = new Infragistics.Win.Appearance();
-            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand8 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Level");
-            Infragistics.Win.Appearance appearance242 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance243 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance244 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance245 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance246 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance247 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance248 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance249 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance250 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance251 = new Infragistics.Win.Appearance();
-            ultraGridColumn8.Header.VisiblePosition = 0;
-            ultraGridBand1.Columns.AddRange(new object[] { ultraGridColumn8 });
+        private static readonly string[] severities = { "Very High", "High", "Moderate", "Low" };
 
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            appearance8.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            appearance8.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance8.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance8.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.GroupByBox.Appearance = appearance8;
-            appearance9.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.GroupByBox.BandLabelAppearance = appearance9;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance62.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            appearance62.BackColor2 = System.Drawing.SystemColors.Control;
-            appearance62.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance62.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.GroupByBox.PromptAppearance = appearance62;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.MaxColScrollRegions = 1;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.MaxRowScrollRegions = 1;
-            appearance63.BackColor = System.Drawing.SystemColors.Window;
-            appearance63.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.ActiveCellAppearance = appearance63;
-            appearance64.BackColor = System.Drawing.SystemColors.Highlight;
-            appearance64.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.ActiveRowAppearance = appearance64;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance65.BackColor = System.Drawing.SystemColors.Window;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.CardAreaAppearance = appearance65;
-            appearance66.BorderColor = System.Drawing.Color.Silver;
-            appearance66.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.CellAppearance = appearance66;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.CellPadding = 0;
-            appearance67.BackColor = System.Drawing.SystemColors.Control;
-            appearance67.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance67.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
-            appearance67.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance67.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.GroupByRowAppearance = appearance67;
-            appearance68.TextHAlignAsString = "Left";
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.HeaderAppearance = appearance68;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
-            appearance69.BackColor = System.Drawing.SystemColors.Window;
-            appearance69.BorderColor = System.Drawing.Color.Silver;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.RowAppearance = appearance69;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            appearance74.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.Override.TemplateAddRowAppearance = appearance74;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.ucmboRArelevanceVeryHigh.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            gridBagConstraint53.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint53.OriginX = 3;
-            gridBagConstraint53.OriginY = 1;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ucmboRArelevanceVeryHigh, gridBagConstraint53);
-            this.ucmboRArelevanceVeryHigh.Location = new System.Drawing.Point(293, 37);
-            this.ucmboRArelevanceVeryHigh.Name = "ucmboRArelevanceVeryHigh";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ucmboRArelevanceVeryHigh, new System.Drawing.Size(139, 22));
-            this.ucmboRArelevanceVeryHigh.Size = new System.Drawing.Size(152, 22);
-            this.ucmboRArelevanceVeryHigh.TabIndex = 41;
-            this.ucmboRArelevanceVeryHigh.ValueChanged += new System.EventHandler(this.ucmboRArelevanceVeryHigh_ValueChanged);
-            // 
-            // ulblRAVimpactVeryHigh
-            // 
-            appearance166.TextVAlignAsString = "Middle";
-            this.ulblRAVimpactVeryHigh.Appearance = appearance166;
-            this.ulblRAVimpactVeryHigh.AutoSize = true;
-            gridBagConstraint54.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint54.Insets.Left = 10;
-            gridBagConstraint54.OriginX = 4;
-            gridBagConstraint54.OriginY = 1;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ulblRAVimpactVeryHigh, gridBagConstraint54);
-            this.ulblRAVimpactVeryHigh.Location = new System.Drawing.Point(455, 37);
-            this.ulblRAVimpactVeryHigh.Name = "ulblRAVimpactVeryHigh";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ulblRAVimpactVeryHigh, new System.Drawing.Size(36, 14));
-            this.ulblRAVimpactVeryHigh.Size = new System.Drawing.Size(57, 14);
-            this.ulblRAVimpactVeryHigh.TabIndex = 50;
-            this.ulblRAVimpactVeryHigh.Text = "Very High:";
-            // 
-            // ucmboRAimpactVeryHigh
-            // 
-            this.ucmboRAimpactVeryHigh.DataSource = this.ultraDataSource1;
-            appearance167.BackColor = System.Drawing.SystemColors.Window;
-            appearance167.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Appearance = appearance167;
-            ultraGridColumn9.Header.VisiblePosition = 0;
-            ultraGridBand2.Columns.AddRange(new object[] { ultraGridColumn9 });
-            this.ucmboRAimpactVeryHigh.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
-            this.ucmboRAimpactVeryHigh.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            appearance169.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            appearance169.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance169.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance169.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.GroupByBox.Appearance = appearance169;
-            appearance170.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.GroupByBox.BandLabelAppearance = appearance170;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance171.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            appearance171.BackColor2 = System.Drawing.SystemColors.Control;
-            appearance171.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance171.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.GroupByBox.PromptAppearance = appearance171;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.MaxColScrollRegions = 1;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.MaxRowScrollRegions = 1;
-            appearance172.BackColor = System.Drawing.SystemColors.Window;
-            appearance172.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.ActiveCellAppearance = appearance172;
-            appearance173.BackColor = System.Drawing.SystemColors.Highlight;
-            appearance173.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.ActiveRowAppearance = appearance173;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance174.BackColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.CardAreaAppearance = appearance174;
-            appearance175.BorderColor = System.Drawing.Color.Silver;
-            appearance175.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.CellAppearance = appearance175;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.CellPadding = 0;
-            appearance176.BackColor = System.Drawing.SystemColors.Control;
-            appearance176.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance176.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
-            appearance176.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance176.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.GroupByRowAppearance = appearance176;
-            appearance177.TextHAlignAsString = "Left";
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.HeaderAppearance = appearance177;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
-            appearance178.BackColor = System.Drawing.SystemColors.Window;
-            appearance178.BorderColor = System.Drawing.Color.Silver;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.RowAppearance = appearance178;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            appearance179.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.Override.TemplateAddRowAppearance = appearance179;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.ucmboRAimpactVeryHigh.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            gridBagConstraint55.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint55.OriginX = 5;
-            gridBagConstraint55.OriginY = 1;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ucmboRAimpactVeryHigh, gridBagConstraint55);
-            this.ucmboRAimpactVeryHigh.Location = new System.Drawing.Point(544, 37);
-            this.ucmboRAimpactVeryHigh.Name = "ucmboRAimpactVeryHigh";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ucmboRAimpactVeryHigh, new System.Drawing.Size(118, 22));
-            this.ucmboRAimpactVeryHigh.Size = new System.Drawing.Size(129, 22);
-            this.ucmboRAimpactVeryHigh.TabIndex = 41;
-            this.ucmboRAimpactVeryHigh.ValueChanged += new System.EventHandler(this.ucmboRAimpactVeryHigh_ValueChanged);
-            // 
-            // ulblRAVresidualVeryHigh
-            // 
-            appearance180.TextVAlignAsString = "Middle";
-            this.ulblRAVresidualVeryHigh.Appearance = appearance180;
-            this.ulblRAVresidualVeryHigh.AutoSize = true;
-            gridBagConstraint56.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint56.Insets.Left = 10;
-            gridBagConstraint56.OriginX = 6;
-            gridBagConstraint56.OriginY = 1;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ulblRAVresidualVeryHigh, gridBagConstraint56);
-            this.ulblRAVresidualVeryHigh.Location = new System.Drawing.Point(683, 37);
-            this.ulblRAVresidualVeryHigh.Name = "ulblRAVresidualVeryHigh";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ulblRAVresidualVeryHigh, new System.Drawing.Size(36, 14));
-            this.ulblRAVresidualVeryHigh.Size = new System.Drawing.Size(57, 14);
-            this.ulblRAVresidualVeryHigh.TabIndex = 51;
-            this.ulblRAVresidualVeryHigh.Text = "Very High:";
-            // 
-            // ucmboRAresidualVeryHigh
-            // 
-            this.ucmboRAresidualVeryHigh.DataSource = this.ultraDataSource1;
-            appearance181.BackColor = System.Drawing.SystemColors.Window;
-            appearance181.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Appearance = appearance181;
-            ultraGridColumn10.Header.VisiblePosition = 0;
-            ultraGridBand3.Columns.AddRange(new object[] { ultraGridColumn10 });
-            this.ucmboRAresidualVeryHigh.DisplayLayout.BandsSerializer.Add(ultraGridBand3);
-            this.ucmboRAresidualVeryHigh.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            appearance183.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            appearance183.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance183.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance183.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.GroupByBox.Appearance = appearance183;
-            appearance184.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.GroupByBox.BandLabelAppearance = appearance184;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance185.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            appearance185.BackColor2 = System.Drawing.SystemColors.Control;
-            appearance185.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance185.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.GroupByBox.PromptAppearance = appearance185;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.MaxColScrollRegions = 1;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.MaxRowScrollRegions = 1;
-            appearance186.BackColor = System.Drawing.SystemColors.Window;
-            appearance186.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.ActiveCellAppearance = appearance186;
-            appearance187.BackColor = System.Drawing.SystemColors.Highlight;
-            appearance187.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.ActiveRowAppearance = appearance187;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance188.BackColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.CardAreaAppearance = appearance188;
-            appearance189.BorderColor = System.Drawing.Color.Silver;
-            appearance189.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.CellAppearance = appearance189;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.CellPadding = 0;
-            appearance190.BackColor = System.Drawing.SystemColors.Control;
-            appearance190.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance190.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
-            appearance190.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance190.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.GroupByRowAppearance = appearance190;
-            appearance191.TextHAlignAsString = "Left";
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.HeaderAppearance = appearance191;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
-            appearance192.BackColor = System.Drawing.SystemColors.Window;
-            appearance192.BorderColor = System.Drawing.Color.Silver;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.RowAppearance = appearance192;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            appearance193.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.Override.TemplateAddRowAppearance = appearance193;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.ucmboRAresidualVeryHigh.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            gridBagConstraint57.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint57.OriginX = 7;
-            gridBagConstraint57.OriginY = 1;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ucmboRAresidualVeryHigh, gridBagConstraint57);
-            this.ucmboRAresidualVeryHigh.Location = new System.Drawing.Point(761, 37);
-            this.ucmboRAresidualVeryHigh.Name = "ucmboRAresidualVeryHigh";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ucmboRAresidualVeryHigh, new System.Drawing.Size(149, 22));
-            this.ucmboRAresidualVeryHigh.Size = new System.Drawing.Size(164, 22);
-            this.ucmboRAresidualVeryHigh.TabIndex = 41;
-            this.ucmboRAresidualVeryHigh.ValueChanged += new System.EventHandler(this.ucmboRAresidualVeryHigh_ValueChanged);
-            // 
-            // ulblRAVseverityVeryHigh
-            // 
-            appearance194.TextVAlignAsString = "Middle";
-            this.ulblRAVseverityVeryHigh.Appearance = appearance194;
-            this.ulblRAVseverityVeryHigh.AutoSize = true;
-            gridBagConstraint58.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint58.OriginX = 0;
-            gridBagConstraint58.OriginY = 1;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ulblRAVseverityVeryHigh, gridBagConstraint58);
-            this.ulblRAVseverityVeryHigh.Location = new System.Drawing.Point(10, 37);
-            this.ulblRAVseverityVeryHigh.Name = "ulblRAVseverityVeryHigh";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ulblRAVseverityVeryHigh, new System.Drawing.Size(36, 14));
-            this.ulblRAVseverityVeryHigh.Size = new System.Drawing.Size(57, 14);
-            this.ulblRAVseverityVeryHigh.TabIndex = 41;
-            this.ulblRAVseverityVeryHigh.Text = "Very High:";
-            // 
-            // ucmboRAresidualCatI
-            // 
-            this.ucmboRAresidualCatI.DataSource = this.ultraDataSource1;
-            appearance195.BackColor = System.Drawing.SystemColors.Window;
-            appearance195.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.ucmboRAresidualCatI.DisplayLayout.Appearance = appearance195;
-            ultraGridColumn11.Header.VisiblePosition = 0;
-            ultraGridBand4.Columns.AddRange(new object[] { ultraGridColumn11 });
-            this.ucmboRAresidualCatI.DisplayLayout.BandsSerializer.Add(ultraGridBand4);
-            this.ucmboRAresidualCatI.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.ucmboRAresidualCatI.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            appearance53.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            appearance53.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance53.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance53.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatI.DisplayLayout.GroupByBox.Appearance = appearance53;
-            appearance75.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAresidualCatI.DisplayLayout.GroupByBox.BandLabelAppearance = appearance75;
-            this.ucmboRAresidualCatI.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance114.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            appearance114.BackColor2 = System.Drawing.SystemColors.Control;
-            appearance114.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance114.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAresidualCatI.DisplayLayout.GroupByBox.PromptAppearance = appearance114;
-            this.ucmboRAresidualCatI.DisplayLayout.MaxColScrollRegions = 1;
-            this.ucmboRAresidualCatI.DisplayLayout.MaxRowScrollRegions = 1;
-            appearance115.BackColor = System.Drawing.SystemColors.Window;
-            appearance115.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.ActiveCellAppearance = appearance115;
-            appearance116.BackColor = System.Drawing.SystemColors.Highlight;
-            appearance116.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.ActiveRowAppearance = appearance116;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance117.BackColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.CardAreaAppearance = appearance117;
-            appearance118.BorderColor = System.Drawing.Color.Silver;
-            appearance118.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.CellAppearance = appearance118;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.CellPadding = 0;
-            appearance119.BackColor = System.Drawing.SystemColors.Control;
-            appearance119.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance119.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
-            appearance119.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance119.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.GroupByRowAppearance = appearance119;
-            appearance120.TextHAlignAsString = "Left";
-            this.ucmboRAresidualCatI.DisplayLayout.Override.HeaderAppearance = appearance120;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
-            appearance198.BackColor = System.Drawing.SystemColors.Window;
-            appearance198.BorderColor = System.Drawing.Color.Silver;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.RowAppearance = appearance198;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            appearance199.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.ucmboRAresidualCatI.DisplayLayout.Override.TemplateAddRowAppearance = appearance199;
-            this.ucmboRAresidualCatI.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.ucmboRAresidualCatI.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.ucmboRAresidualCatI.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            gridBagConstraint59.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint59.OriginX = 7;
-            gridBagConstraint59.OriginY = 2;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ucmboRAresidualCatI, gridBagConstraint59);
-            this.ucmboRAresidualCatI.Location = new System.Drawing.Point(761, 65);
-            this.ucmboRAresidualCatI.Name = "ucmboRAresidualCatI";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ucmboRAresidualCatI, new System.Drawing.Size(102, 20));
-            this.ucmboRAresidualCatI.Size = new System.Drawing.Size(164, 22);
-            this.ucmboRAresidualCatI.TabIndex = 36;
-            this.ucmboRAresidualCatI.ValueChanged += new System.EventHandler(this.ucmboRAresidualCatI_ValueChanged);
-            // 
-            // ucmboRAimpactCatI
-            // 
-            this.ucmboRAimpactCatI.DataSource = this.ultraDataSource1;
-            appearance200.BackColor = System.Drawing.SystemColors.Window;
-            appearance200.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.ucmboRAimpactCatI.DisplayLayout.Appearance = appearance200;
-            ultraGridColumn12.Header.VisiblePosition = 0;
-            ultraGridBand5.Columns.AddRange(new object[] { ultraGridColumn12 });
-            this.ucmboRAimpactCatI.DisplayLayout.BandsSerializer.Add(ultraGridBand5);
-            this.ucmboRAimpactCatI.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.ucmboRAimpactCatI.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            appearance203.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            appearance203.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance203.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance203.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactCatI.DisplayLayout.GroupByBox.Appearance = appearance203;
-            appearance204.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAimpactCatI.DisplayLayout.GroupByBox.BandLabelAppearance = appearance204;
-            this.ucmboRAimpactCatI.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance205.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            appearance205.BackColor2 = System.Drawing.SystemColors.Control;
-            appearance205.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance205.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAimpactCatI.DisplayLayout.GroupByBox.PromptAppearance = appearance205;
-            this.ucmboRAimpactCatI.DisplayLayout.MaxColScrollRegions = 1;
-            this.ucmboRAimpactCatI.DisplayLayout.MaxRowScrollRegions = 1;
-            appearance206.BackColor = System.Drawing.SystemColors.Window;
-            appearance206.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.ActiveCellAppearance = appearance206;
-            appearance207.BackColor = System.Drawing.SystemColors.Highlight;
-            appearance207.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.ActiveRowAppearance = appearance207;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance208.BackColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.CardAreaAppearance = appearance208;
-            appearance209.BorderColor = System.Drawing.Color.Silver;
-            appearance209.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.CellAppearance = appearance209;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.CellPadding = 0;
-            appearance210.BackColor = System.Drawing.SystemColors.Control;
-            appearance210.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance210.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
-            appearance210.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance210.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.GroupByRowAppearance = appearance210;
-            appearance211.TextHAlignAsString = "Left";
-            this.ucmboRAimpactCatI.DisplayLayout.Override.HeaderAppearance = appearance211;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
-            appearance212.BackColor = System.Drawing.SystemColors.Window;
-            appearance212.BorderColor = System.Drawing.Color.Silver;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.RowAppearance = appearance212;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            appearance213.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.ucmboRAimpactCatI.DisplayLayout.Override.TemplateAddRowAppearance = appearance213;
-            this.ucmboRAimpactCatI.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.ucmboRAimpactCatI.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.ucmboRAimpactCatI.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            gridBagConstraint61.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint61.OriginX = 5;
-            gridBagConstraint61.OriginY = 2;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ucmboRAimpactCatI, gridBagConstraint61);
-            this.ucmboRAimpactCatI.Location = new System.Drawing.Point(544, 65);
-            this.ucmboRAimpactCatI.Name = "ucmboRAimpactCatI";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ucmboRAimpactCatI, new System.Drawing.Size(102, 20));
-            this.ucmboRAimpactCatI.Size = new System.Drawing.Size(129, 22);
-            this.ucmboRAimpactCatI.TabIndex = 36;
-            this.ucmboRAimpactCatI.ValueChanged += new System.EventHandler(this.ucmboRAimpactCatI_ValueChanged);
-            // 
-            // ucmboRAresidualCatIII
-            // 
-            this.ucmboRAresidualCatIII.DataSource = this.ultraDataSource1;
-            appearance214.BackColor = System.Drawing.SystemColors.Window;
-            appearance214.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.ucmboRAresidualCatIII.DisplayLayout.Appearance = appearance214;
-            ultraGridColumn13.Header.VisiblePosition = 0;
-            ultraGridBand6.Columns.AddRange(new object[] { ultraGridColumn13 });
-            this.ucmboRAresidualCatIII.DisplayLayout.BandsSerializer.Add(ultraGridBand6);
-            this.ucmboRAresidualCatIII.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.ucmboRAresidualCatIII.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            appearance216.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            appearance216.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance216.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance216.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatIII.DisplayLayout.GroupByBox.Appearance = appearance216;
-            appearance217.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAresidualCatIII.DisplayLayout.GroupByBox.BandLabelAppearance = appearance217;
-            this.ucmboRAresidualCatIII.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance218.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            appearance218.BackColor2 = System.Drawing.SystemColors.Control;
-            appearance218.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance218.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAresidualCatIII.DisplayLayout.GroupByBox.PromptAppearance = appearance218;
-            this.ucmboRAresidualCatIII.DisplayLayout.MaxColScrollRegions = 1;
-            this.ucmboRAresidualCatIII.DisplayLayout.MaxRowScrollRegions = 1;
-            appearance219.BackColor = System.Drawing.SystemColors.Window;
-            appearance219.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.ActiveCellAppearance = appearance219;
-            appearance220.BackColor = System.Drawing.SystemColors.Highlight;
-            appearance220.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.ActiveRowAppearance = appearance220;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance221.BackColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.CardAreaAppearance = appearance221;
-            appearance222.BorderColor = System.Drawing.Color.Silver;
-            appearance222.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.CellAppearance = appearance222;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.CellPadding = 0;
-            appearance223.BackColor = System.Drawing.SystemColors.Control;
-            appearance223.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance223.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
-            appearance223.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance223.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.GroupByRowAppearance = appearance223;
-            appearance224.TextHAlignAsString = "Left";
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.HeaderAppearance = appearance224;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
-            appearance225.BackColor = System.Drawing.SystemColors.Window;
-            appearance225.BorderColor = System.Drawing.Color.Silver;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.RowAppearance = appearance225;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            appearance226.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.ucmboRAresidualCatIII.DisplayLayout.Override.TemplateAddRowAppearance = appearance226;
-            this.ucmboRAresidualCatIII.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.ucmboRAresidualCatIII.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.ucmboRAresidualCatIII.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            gridBagConstraint62.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint62.OriginX = 7;
-            gridBagConstraint62.OriginY = 4;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ucmboRAresidualCatIII, gridBagConstraint62);
-            this.ucmboRAresidualCatIII.Location = new System.Drawing.Point(761, 115);
-            this.ucmboRAresidualCatIII.Name = "ucmboRAresidualCatIII";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ucmboRAresidualCatIII, new System.Drawing.Size(102, 20));
-            this.ucmboRAresidualCatIII.Size = new System.Drawing.Size(164, 22);
-            this.ucmboRAresidualCatIII.TabIndex = 36;
-            this.ucmboRAresidualCatIII.ValueChanged += new System.EventHandler(this.ucmboRAresidualCatIII_ValueChanged);
-            // 
-            // ucmboRAresidualCatII
-            // 
-            this.ucmboRAresidualCatII.DataSource = this.ultraDataSource1;
-            appearance227.BackColor = System.Drawing.SystemColors.Window;
-            appearance227.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.ucmboRAresidualCatII.DisplayLayout.Appearance = appearance227;
-            ultraGridColumn14.Header.VisiblePosition = 0;
-            ultraGridBand7.Columns.AddRange(new object[] { ultraGridColumn14 });
-            this.ucmboRAresidualCatII.DisplayLayout.BandsSerializer.Add(ultraGridBand7);
-            this.ucmboRAresidualCatII.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.ucmboRAresidualCatII.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            appearance229.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            appearance229.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance229.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance229.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatII.DisplayLayout.GroupByBox.Appearance = appearance229;
-            appearance230.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAresidualCatII.DisplayLayout.GroupByBox.BandLabelAppearance = appearance230;
-            this.ucmboRAresidualCatII.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance231.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            appearance231.BackColor2 = System.Drawing.SystemColors.Control;
-            appearance231.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance231.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAresidualCatII.DisplayLayout.GroupByBox.PromptAppearance = appearance231;
-            this.ucmboRAresidualCatII.DisplayLayout.MaxColScrollRegions = 1;
-            this.ucmboRAresidualCatII.DisplayLayout.MaxRowScrollRegions = 1;
-            appearance232.BackColor = System.Drawing.SystemColors.Window;
-            appearance232.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.ActiveCellAppearance = appearance232;
-            appearance233.BackColor = System.Drawing.SystemColors.Highlight;
-            appearance233.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.ActiveRowAppearance = appearance233;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance234.BackColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.CardAreaAppearance = appearance234;
-            appearance235.BorderColor = System.Drawing.Color.Silver;
-            appearance235.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.CellAppearance = appearance235;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.CellPadding = 0;
-            appearance236.BackColor = System.Drawing.SystemColors.Control;
-            appearance236.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance236.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
-            appearance236.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance236.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.GroupByRowAppearance = appearance236;
-            appearance237.TextHAlignAsString = "Left";
-            this.ucmboRAresidualCatII.DisplayLayout.Override.HeaderAppearance = appearance237;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
-            appearance238.BackColor = System.Drawing.SystemColors.Window;
-            appearance238.BorderColor = System.Drawing.Color.Silver;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.RowAppearance = appearance238;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            appearance239.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.ucmboRAresidualCatII.DisplayLayout.Override.TemplateAddRowAppearance = appearance239;
-            this.ucmboRAresidualCatII.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.ucmboRAresidualCatII.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.ucmboRAresidualCatII.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            gridBagConstraint63.Fill = Infragistics.Win.Layout.FillType.Both;
-            gridBagConstraint63.OriginX = 7;
-            gridBagConstraint63.OriginY = 3;
-            this.ultraGridBagLayoutPanel3.SetGridBagConstraint(this.ucmboRAresidualCatII, gridBagConstraint63);
-            this.ucmboRAresidualCatII.Location = new System.Drawing.Point(761, 90);
-            this.ucmboRAresidualCatII.Name = "ucmboRAresidualCatII";
-            this.ultraGridBagLayoutPanel3.SetPreferredSize(this.ucmboRAresidualCatII, new System.Drawing.Size(102, 20));
-            this.ucmboRAresidualCatII.Size = new System.Drawing.Size(164, 22);
-            this.ucmboRAresidualCatII.TabIndex = 36;
-            this.ucmboRAresidualCatII.ValueChanged += new System.EventHandler(this.ucmboRAresidualCatII_ValueChanged);
-            // 
-            // ucmboRAimpactCatIII
-            // 
-            this.ucmboRAimpactCatIII.DataSource = this.ultraDataSource1;
-            appearance240.BackColor = System.Drawing.SystemColors.Window;
-            appearance240.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.ucmboRAimpactCatIII.DisplayLayout.Appearance = appearance240;
-            ultraGridColumn15.Header.VisiblePosition = 0;
-            ultraGridBand8.Columns.AddRange(new object[] { ultraGridColumn15 });
-            this.ucmboRAimpactCatIII.DisplayLayout.BandsSerializer.Add(ultraGridBand8);
-            this.ucmboRAimpactCatIII.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.ucmboRAimpactCatIII.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            appearance242.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            appearance242.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance242.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance242.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactCatIII.DisplayLayout.GroupByBox.Appearance = appearance242;
-            appearance243.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAimpactCatIII.DisplayLayout.GroupByBox.BandLabelAppearance = appearance243;
-            this.ucmboRAimpactCatIII.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance244.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            appearance244.BackColor2 = System.Drawing.SystemColors.Control;
-            appearance244.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance244.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.ucmboRAimpactCatIII.DisplayLayout.GroupByBox.PromptAppearance = appearance244;
-            this.ucmboRAimpactCatIII.DisplayLayout.MaxColScrollRegions = 1;
-            this.ucmboRAimpactCatIII.DisplayLayout.MaxRowScrollRegions = 1;
-            appearance245.BackColor = System.Drawing.SystemColors.Window;
-            appearance245.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.ActiveCellAppearance = appearance245;
-            appearance246.BackColor = System.Drawing.SystemColors.Highlight;
-            appearance246.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.ActiveRowAppearance = appearance246;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance247.BackColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.CardAreaAppearance = appearance247;
-            appearance248.BorderColor = System.Drawing.Color.Silver;
-            appearance248.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.CellAppearance = appearance248;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.CellPadding = 0;
-            appearance249.BackColor = System.Drawing.SystemColors.Control;
-            appearance249.BackColor2 = System.Drawing.SystemColors.ControlDark;
-            appearance249.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
-            appearance249.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
-            appearance249.BorderColor = System.Drawing.SystemColors.Window;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.GroupByRowAppearance = appearance249;
-            appearance250.TextHAlignAsString = "Left";
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.HeaderAppearance = appearance250;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
-            appearance251.BackColor = System.Drawing.SystemColors.Window;
-            appearance251.BorderColor = System.Drawing.Color.Silver;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.RowAppearance = appearance251;
-            this.ucmboRAimpactCatIII.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+        // The control a Nessus finding falls under (flaw remediation), and its assessment
+        // procedure for correcting the flaw, used when "Use AP instead of Control" is ticked.
+        private const string findingControl = "SI-2";
+        private const string findingAP = "SI-2.3";
+
+        private const string noPlan = "No Remediation Plan Loaded";
+        private const string inEmassColumn = "In eMASS POA&M?";
+
+        /// <summary>
+        /// The grid is exported from this column on; column A, whose header stays empty, holds
+        /// the item numbers, as in an eMASS export.
+        /// </summary>
+        private const int exportFirstColumn = 1;
+
+        /// <summary>
+        /// Set at the end of Load. The editors raise their change events while the designer code
+        /// sets them up, before the table and the grid are ready.
+        /// </summary>
+        private bool loaded;
+
+        public ucPOAM()
+        {
+            InitializeComponent();
         }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // The tables and their events outlive the control.
+            DataTablesLoad.reload -= reloadPOAM;
+            ucOptions.stylechange -= restyle;
+            base.Dispose(disposing);
+        }
+
+        private async void ucPOAM_Load(object sender, EventArgs e)
+        {
+            await DataTables.createDTvulns();
+            await DataTables.createDTpoam();
+            ugPOAM.DataSource = DataTables._dtpoam;
+
+            // New scans, a removed file or a new eMASS POA&M (loadeMASSpoam raises reload too)
+            // change the items.
+            DataTablesLoad.reload += reloadPOAM;
+            ucOptions.stylechange += restyle;
+            await styleForm();
+            ultraPanel1.ClientArea.Padding = new Padding(10, 10, 10, 10);
+
+            // Column moves and sort changes are saved under the control name, as on the other grids.
+            ugPOAM.AfterColPosChanged += saveGridAsXML;
+            ugPOAM.AfterSortChange += saveGridAsXML;
+
+            loaded = true;
+            loadPOAM();
+        }
+
+        private void reloadPOAM(object sender, EventArgs e) => loadPOAM();
+
+        private async void restyle(object sender, EventArgs e) => await styleForm();
+
+        private void ucPOAM_VisibleChanged(object sender, EventArgs e)
+        {
+            // The eMASS POA&M tab can load a file on its own start without a reload, so the
+            // "In eMASS POA&M?" column is brought up to date whenever the tab is shown.
+            if (Visible)
+            {
+                loadPOAM();
+            }
+        }
+
+        private Task styleForm()
+        {
+            BackColor = Settings.Default.ColorSubTab;
+            ulblTitle.ForeColor = Settings.Default.ColorTextSubTab;
+            ulblTitle.Font = new System.Drawing.Font(Settings.Default.FontAllOther.Name, Settings.Default.FontAllOther.Size, System.Drawing.FontStyle.Bold);
+            chkboxControltoAP.ForeColor = Settings.Default.ColorTextTab;
+            chkboxControltoAP.Font = Settings.Default.FontAllOther;
+
+            Style style = new Style();
+            style.applyPreset(ugPOAM);
+            style.styleButton(ubtnExportExcel);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Builds the POA&amp;M again from the loaded findings: one item per plugin whose DOD
+        /// severity is above Information, highest severity first.
+        /// </summary>
+        private void loadPOAM()
+        {
+            if (!loaded)
+            {
+                return;
+            }
+            Cursor.Current = Cursors.WaitCursor;
+
+            // The per-severity editors, in the order of severities.
+            var dates = new[] { utxteDateVeryHigh, utxteDateCatI, utxteDateCatII, utxteDateCatIII };
+            var milestones = new[] { utxteMilestoneDateVeryHigh, utxteMilestoneDateCatI, utxteMilestoneDateCatII, utxteMilestoneDateCatIII };
+            var milestoneDates = new[] { utxteMilestoneDateVeryHighDate, utxteMilestoneDateCatIDate, utxteMilestoneDateCatIIDate, utxteMilestoneDateCatIIIDate };
+            var sev = new[] { ucmboRAsevVeryHigh, ucmboRAsevCatI, ucmboRAsevCatII, ucmboRAsevCatIII };
+            var relevance = new[] { ucmboRArelevanceVeryHigh, ucmboRArelevanceCatI, ucmboRArelevanceCatII, ucmboRArelevanceCatIII };
+            var impact = new[] { ucmboRAimpactVeryHigh, ucmboRAimpactCatI, ucmboRAimpactCatII, ucmboRAimpactCatIII };
+            var residual = new[] { ucmboRAresidualVeryHigh, ucmboRAresidualCatI, ucmboRAresidualCatII, ucmboRAresidualCatIII };
+
+            HashSet<string> onEmass = eMASSsecurityChecks();
+
+            var items = DataTables._dtvulns.AsEnumerable()
+                .Where(r => Array.IndexOf(severities, r.Field<string>("DOD Severity")) >= 0)
+                .GroupBy(r => r.Field<string>("PluginIDNoURL"))
+                .Select(g => new { id = g.Key, rows = g.ToList(), level = Array.IndexOf(severities, g.First().Field<string>("DOD Severity")) })
+                .OrderBy(i => i.level)
+                .ThenBy(i => i.rows[0].Field<string>("Plugin Name"))
+                .ToList();
+
+            DataTable poam = DataTables._dtpoam;
+            poam.BeginLoadData();
+            poam.Clear();
+            foreach (var item in items)
+            {
+                DataRow first = item.rows[0];
+                int s = item.level;
+                string pluginName = first.Field<string>("Plugin Name");
+
+                // Hostname when the scan gave one, else the address.
+                Func<DataRow, string> device = r => string.IsNullOrEmpty(r.Field<string>("Hostname")) ? r.Field<string>("Host IP") : r.Field<string>("Hostname");
+                string devices = string.Join(", ", item.rows.Select(device).Distinct().OrderBy(d => d));
+                DateTime identified = item.rows.Min(r => r.Field<DateTime>("Scan Date"));
+                string reports = string.Join(", ", item.rows.Select(r => r.Field<string>("Report Name")).Where(n => !string.IsNullOrEmpty(n)).Distinct());
+
+                // The remediation plan's mitigation and details, when a plan is loaded.
+                string mitigation = planValue(first, "Mitigation");
+                string comments = planValue(first, "Remediation Details");
+                string details = string.Join("\n\n", item.rows
+                    .Where(r => !string.IsNullOrWhiteSpace(r.Field<string>("PluginOutput")))
+                    .Select(r => device(r) + ":\n" + r.Field<string>("PluginOutput").Trim()));
+                var mitigations = new List<string>();
+                if (mitigation != "") { mitigations.Add(mitigation); }
+                if (uchkeAddDetails.Checked && details != "") { mitigations.Add("Finding Details:\n" + details); }
+                if (uchkeAddComments.Checked && comments != "") { mitigations.Add("Comments:\n" + comments); }
+
+                // A VulnID is the text of a RuleID before its revision ("V-1000r2_rule" gives
+                // "V-1000"), the rule the eMASS POA&M tab uses; a plugin ID has no revision.
+                string check = item.id ?? "";
+                if (uchkeUseVulnID.Checked && check.IndexOf("r", StringComparison.Ordinal) >= 0)
+                {
+                    check = check.Substring(0, check.IndexOf("r", StringComparison.Ordinal));
+                }
+
+                DataRow row = poam.NewRow();
+                row[inEmassColumn] = onEmass.Contains(item.id ?? "") ? "Yes" : "No";
+                row["POA&M Status"] = "Ongoing";
+                row["Summary"] = pluginName;
+                row["Control Vulnerability Description"] = pluginName + "\n\n" + first.Field<string>("Description");
+                row["Controls / APs"] = chkboxControltoAP.Checked ? findingAP : findingControl;
+                row["Security Checks"] = check;
+                row["Date Identified"] = identified.ToShortDateString();
+                row["POA&M Scheduled Completion Date"] = uceDatesSev.Checked ? dates[s].Text : utxteCompDate.Text;
+                row["Milestone Description"] = uceMilestoneDatesSev.Checked ? milestones[s].Text : utxteMilestoneDate.Text;
+                row["Milestone Scheduled Completion Date"] = uceMilestoneDatesSev.Checked ? milestoneDates[s].Text : utxteMilestoneDateDate.Text;
+                row["Identification Source"] = "Nessus";
+                row["Identification Source Details"] = "Plugin " + item.id + (reports == "" ? "" : " (" + reports + ")");
+                row["Office/Org"] = utxteValOffice.Text;
+                row["Comments"] = comments;
+                row["Raw Severity"] = severities[s];
+                row["Devices Affected"] = devices;
+                row["Mitigations (in-house and in conjunction with the Navy CSSP)"] = string.Join("\n\n", mitigations);
+                row["Predisposing Conditions"] = utxtePredisposing.Text;
+                row["Severity"] = sev[s].Text;
+                row["Relevance of Threat"] = relevance[s].Text;
+                row["Threat Description"] = utxteThreatDescription.Text;
+                row["Impact"] = impact[s].Text;
+                row["Residual Risk Level"] = residual[s].Text;
+                // The recommendation typed in the Advanced Options, else the plugin's solution.
+                row["Recommendations"] = string.IsNullOrEmpty(utxteRecommendation.Text) ? first.Field<string>("Solution") : utxteRecommendation.Text;
+                row["Resources Required"] = utxteValResources.Text;
+                poam.Rows.Add(row);
+            }
+            poam.EndLoadData();
+
+            // Reports read this grid.
+            ucGenerateReports.UgPoam = ugPOAM;
+            ugPOAM.DisplayLayout.GroupByBox.Prompt = Style.setGridGroupPrompt(ugPOAM);
+            Cursor.Current = Cursors.Default;
+        }
+
+        /// <summary>
+        /// A remediation plan column of the finding, empty while no plan is loaded.
+        /// </summary>
+        private static string planValue(DataRow row, string column)
+        {
+            string value = row.Field<string>(column);
+            return value == null || value == noPlan ? "" : value;
+        }
+
+        /// <summary>
+        /// The Security Checks of the loaded eMASS POA&amp;M; empty when none is loaded.
+        /// </summary>
+        private static HashSet<string> eMASSsecurityChecks()
+        {
+            var checks = new HashSet<string>();
+            DataTable emass = uceMASSpoam._dtpoam;
+            if (emass.Columns.Contains("Security Checks"))
+            {
+                foreach (DataRow r in emass.Rows)
+                {
+                    checks.Add(r["Security Checks"].ToString());
+                }
+            }
+            return checks;
+        }
+
+        private void ugPOAM_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+        {
+            Style style = new Style();
+            style.gridIntializeLayout((UltraGrid)sender, Name);
+            e.Layout.Bands[0].Override.CellMultiLine = DefaultableBoolean.True;
+            e.Layout.Bands[0].Columns["Raw Severity"].SortComparer = new MySortComparer();
+        }
+
+        /// <summary>
+        /// "In eMASS POA&amp;M?" states what the loaded eMASS POA&amp;M holds, so it is not edited
+        /// by hand; every other value may be changed before the export.
+        /// </summary>
+        private void ugPOAM_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
+        {
+            if (e.Cell.Column.Key == inEmassColumn)
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void ugPOAM_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
+        {
+            PopupForm frm = new PopupForm(e.Cell.Text, null);
+            frm.ShowDialog();
+            e.Cell.Value = frm.PopupText;
+        }
+
+        private void ugPOAM_AfterRowFilterChanged(object sender, AfterRowFilterChangedEventArgs e)
+        {
+            Style style = new Style();
+            style.afterRowFilterChanged(ugPOAM, Name);
+            ugPOAM.DisplayLayout.GroupByBox.Prompt = Style.setGridGroupPrompt(ugPOAM);
+        }
+
+        private void saveGridAsXML(object sender, EventArgs e)
+        {
+            Style style = new Style();
+            style.SaveGridAsXML(ugPOAM, Name);
+        }
+
+        /// <summary>
+        /// Writes the POA&amp;M as the grid shows it (its filters and sorting) to an .xlsx of one
+        /// sheet, "POA&amp;M": the classification marking in row 1, the POA&amp;M Information in
+        /// rows 2 to 6, the header in row 7 and an item a row below it. "In eMASS POA&amp;M?" is
+        /// left out; it is not part of an eMASS POA&amp;M.
+        /// </summary>
+        private void ubtnExportExcel_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog sfdExporttoExcel = new SaveFileDialog
+            {
+                Filter = @"Excel|*.xlsx",
+                Title = LocalizableStrings.ucCompare_UbtnExprtexcel_Click_Save_output_to_Excel
+            };
+            if (sfdExporttoExcel.ShowDialog() != DialogResult.OK || sfdExporttoExcel.FileName == "")
+            {
+                return;
+            }
+
+            Cursor.Current = Cursors.WaitCursor;
+            Workbook workbook = new Workbook();
+            workbook.SetCurrentFormat(WorkbookFormat.Excel2007);
+            Worksheet worksheet = workbook.Worksheets.Add(uceMASSpoam.wksname);
+            UltraGridColumn inEmass = ugPOAM.DisplayLayout.Bands[0].Columns[inEmassColumn];
+            bool hidden = inEmass.Hidden;
+            inEmass.Hidden = true;
+            try
+            {
+                // ExportStarted moves the grid down to the header row and right of the ID column.
+                ultraGridExcelExporter1.Export(ugPOAM, worksheet, 0, 0);
+            }
+            finally
+            {
+                inEmass.Hidden = hidden;
+            }
+            workbook.Save(sfdExporttoExcel.FileName);
+            Cursor.Current = Cursors.Default;
+        }
+
+        /// <summary>
+        /// Writes the marking and the POA&amp;M Information above the grid, label and value pairs
+        /// placed as on the tab, and starts the grid at the header row the import reads.
+        /// </summary>
+        private void ultraGridExcelExporter1_ExportStarted(object sender, ExportStartedEventArgs e)
+        {
+            Worksheet worksheet = e.CurrentWorksheet;
+            worksheet.Rows[0].Cells[0].Value = utxteClassification.Text;
+
+            // The date of the export when none is typed.
+            string dateExported = string.IsNullOrEmpty(utxteDateExported.Text) ? DateTime.Now.ToShortDateString() : utxteDateExported.Text;
+            var block = new[]
+            {
+                new { row = 0, column = 0, label = ulblDateExported.Text, value = dateExported },
+                new { row = 1, column = 0, label = ulblExportedBy.Text, value = utxteExportedBy.Text },
+                new { row = 2, column = 0, label = ulblDoDComp.Text, value = utxteDoDComponent.Text },
+                new { row = 3, column = 0, label = ulblSysProj.Text, value = utxteSystemProj.Text },
+                new { row = 4, column = 0, label = ulblDoDReg.Text, value = utxteDoDReg.Text },
+                new { row = 0, column = 2, label = ulblSystemType.Text, value = utxteSystemType.Text },
+                new { row = 2, column = 2, label = ulblPOCName.Text, value = utxtePOCName.Text },
+                new { row = 3, column = 2, label = ulblPOCPhone.Text, value = utxtePOCphone.Text },
+                new { row = 4, column = 2, label = ulblPOCemail.Text, value = utxtePOCemail.Text },
+                new { row = 0, column = 4, label = ulblOMB.Text, value = utxteOMBprojID.Text },
+                new { row = 3, column = 4, label = ulblSecurityCosts.Text, value = utxteSecCosts.Text },
+            };
+            foreach (var b in block)
+            {
+                worksheet.Rows[b.row + 1].Cells[b.column].Value = b.label;
+                worksheet.Rows[b.row + 1].Cells[b.column + 1].Value = b.value;
+            }
+
+            e.CurrentRowIndex = uceMASSpoam.wksrowstart;
+            e.CurrentColumnIndex = exportFirstColumn;
+        }
+
+        private void ultraGridExcelExporter1_CellExporting(object sender, CellExportingEventArgs e)
+        {
+            // Each item is numbered in column A beside its first cell, counting from 1 below the
+            // header.
+            if (e.CurrentColumnIndex == exportFirstColumn)
+            {
+                e.CurrentWorksheet.Rows[e.CurrentRowIndex].Cells[0].Value = e.CurrentRowIndex - uceMASSpoam.wksrowstart;
+            }
+
+            // Excel caps a cell at 32,767 characters: a longer string is cut and marked, as the
+            // other exports of the program do.
+            if (e.GridValue is string text && text.Length > 32764)
+            {
+                text = text.Substring(0, Math.Min(32675, text.Length)).Trim();
+                text += "***OUTPUT EXCEEDED 32,767 CHARACTER LIMIT OF EXCEL AND HAD BEEN TRUNCATED***";
+                e.CurrentWorksheet.Rows[e.CurrentRowIndex].Cells[e.CurrentColumnIndex].Value = text;
+                e.Cancel = true;
+            }
+        }
+
+        private void ubtnHelpExport_Click(object sender, EventArgs e)
+        {
+            UltraPeekPopup popup = classPopupHelp.popupHelp("poamexport");
+            popup.Caption = "Export to Excel";
+            ((UltraFormattedLinkLabel)popup.Content).Value =
+                "Writes the POA&amp;M as the grid shows it, with its filters and sorting, to an Excel workbook in the eMASS POA&amp;M (Navy format) layout: " +
+                "the classification marking in row 1, the POA&amp;M Information in rows 2 to 6, the column headers in row 7 and one item a row below them. " +
+                "The column \"In eMASS POA&amp;M?\" is not exported; filter on it to export only the items the loaded eMASS POA&amp;M lacks. " +
+                "The eMASS POA&amp;M tab can load the workbook.";
+            popup.Show(ubtnHelpExport, PeekLocation.BelowItem);
+        }
+
+        // The editors of the tab: every change builds the items again.
+        // POA&M Information: the block written above the items in the export.
+        private void utxteDateExported_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteDoDComponent_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteDoDReg_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteExportedBy_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteOMBprojID_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxtePOCName_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxtePOCemail_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxtePOCphone_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteSecCosts_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteSystemProj_TextChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteSystemType_TextChanged(object sender, EventArgs e) => loadPOAM();
+
+        // Default POA&M values: Office/Org, Resources, completion dates and milestones.
+        private void uceDatesSev_CheckedChanged(object sender, EventArgs e) => loadPOAM();
+        private void uceMilestoneDatesSev_CheckedChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteCompDate_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteDateCatIII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteDateCatII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteDateCatI_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteDateVeryHigh_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateCatIDate_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateCatIIDate_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateCatIIIDate_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateCatIII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateCatII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateCatI_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateDate_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateVeryHighDate_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDateVeryHigh_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteMilestoneDate_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteValOffice_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteValResources_ValueChanged(object sender, EventArgs e) => loadPOAM();
+
+        // Default risk assessment values, one combo per severity and column.
+        private void ucmboRAimpactCatIII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAimpactCatII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAimpactCatI_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAimpactVeryHigh_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRArelevanceCatIII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRArelevanceCatII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRArelevanceCatI_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRArelevanceVeryHigh_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAresidualCatIII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAresidualCatII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAresidualCatI_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAresidualVeryHigh_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAsevCatIII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAsevCatII_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAsevCatI_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void ucmboRAsevVeryHigh_ValueChanged(object sender, EventArgs e) => loadPOAM();
+
+        // Advanced options.
+        private void utxteClassification_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxtePredisposing_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteRecommendation_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void utxteThreatDescription_ValueChanged(object sender, EventArgs e) => loadPOAM();
+        private void uchkeAddComments_CheckedChanged(object sender, EventArgs e) => loadPOAM();
+        private void uchkeAddDetails_CheckedChanged(object sender, EventArgs e) => loadPOAM();
+        private void uchkeUseVulnID_CheckedChanged(object sender, EventArgs e) => loadPOAM();
+
+        // Beside the export button.
+        private void chkboxControltoAP_CheckedChanged(object sender, EventArgs e) => loadPOAM();
+
+        // Controls created by InitializeComponent and its parts.
+        private Infragistics.Win.UltraWinGrid.UltraGrid ugPOAM;
+        private Infragistics.Win.Misc.UltraButton ubtnExportExcel;
+        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter1;
+        private Infragistics.Win.SupportDialogs.FilterUIProvider.UltraGridFilterUIProvider ultraGridFilterUIProvider1;
+        private Infragistics.Win.Misc.UltraLabel ulblTitle;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel1;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
+        private Infragistics.Win.Misc.UltraButton ubtnHelpExport;
+        private System.Windows.Forms.CheckBox chkboxControltoAP;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox4;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel4;
+        private Infragistics.Win.Misc.UltraGridBagLayoutPanel ultraGridBagLayoutPanel4;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteRecommendation;
+        private Infragistics.Win.Misc.UltraLabel ulblRecommendation;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteThreatDescription;
+        private Infragistics.Win.Misc.UltraLabel ulblThreatDescription;
+        private Infragistics.Win.Misc.UltraLabel ulblClassification;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteClassification;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtePredisposing;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uchkeAddComments;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uchkeAddDetails;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uchkeUseVulnID;
+        private Infragistics.Win.Misc.UltraLabel ulblPredisposing;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel3;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox3;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel3;
+        private Infragistics.Win.Misc.UltraGridBagLayoutPanel ultraGridBagLayoutPanel3;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAsevVeryHigh;
+        private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource1;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVrelevanceVeryHigh;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRArelevanceVeryHigh;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVimpactVeryHigh;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAimpactVeryHigh;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVresidualVeryHigh;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAresidualVeryHigh;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVseverityVeryHigh;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAresidualCatI;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAimpactCatI;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAresidualCatIII;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAresidualCatII;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAimpactCatIII;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAimpactCatII;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRArelevanceCatIII;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRArelevanceCatII;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRArelevanceCatI;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAsevCatIII;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAsevCatII;
+        private Infragistics.Win.UltraWinGrid.UltraCombo ucmboRAsevCatI;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVseverity;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVresidualCATIII;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVresidualCATII;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVresidualCATI;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVimpactCATI;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVimpactCATIII;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVimpactCATII;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVresidual;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVimpact;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVrelevanceCATIII;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVrelevanceCATII;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVrelevanceCATI;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVseverityCATIII;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVseverityCATII;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVseverityCATI;
+        private Infragistics.Win.Misc.UltraLabel ulblRAVrelevance;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel2;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox2;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel2;
+        private Infragistics.Win.Misc.UltraGridBagLayoutPanel ultraGridBagLayoutPanel5;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateVeryHigh;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateVeryHighDate;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteDateVeryHigh;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateVeryHighDate;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateVeryHigh;
+        private Infragistics.Win.Misc.UltraLabel ulblDateVeryHigh;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateCatIIIDate;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateCatIIDate;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateCatIDate;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateIII;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateII;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateI;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateCatIII;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateCatIII;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteDateCatII;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateCatII;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteDateCatI;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateCatI;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteDateCatIII;
+        private Infragistics.Win.Misc.UltraLabel ulblDateCatI;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateCatII;
+        private Infragistics.Win.Misc.UltraLabel ulblDateCatII;
+        private Infragistics.Win.Misc.UltraLabel ulblDateCatIII;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateCatI;
+        private Infragistics.Win.Misc.UltraGridBagLayoutPanel ultraGridBagLayoutPanel2;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDateDate;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDateDate;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceMilestoneDatesSev;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceDatesSev;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteMilestoneDate;
+        private Infragistics.Win.Misc.UltraLabel ulblMilestoneDate;
+        private Infragistics.Win.Misc.UltraLabel ulblCompDate;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteCompDate;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteValOffice;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteValResources;
+        private Infragistics.Win.Misc.UltraLabel ulblValResources;
+        private Infragistics.Win.Misc.UltraLabel ulblValOfficeOrg;
+        private Infragistics.Win.Misc.UltraPanel ultraPanel4;
+        private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox1;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel1;
+        private Infragistics.Win.Misc.UltraGridBagLayoutPanel ultraGridBagLayoutPanel1;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteExportedBy;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteSecCosts;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteOMBprojID;
+        private Infragistics.Win.Misc.UltraLabel ulblSecurityCosts;
+        private Infragistics.Win.Misc.UltraLabel ulblOMB;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtePOCemail;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtePOCphone;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxtePOCName;
+        private Infragistics.Win.Misc.UltraLabel ulblPOCemail;
+        private Infragistics.Win.Misc.UltraLabel ulblPOCPhone;
+        private Infragistics.Win.Misc.UltraLabel ulblPOCName;
+        private Infragistics.Win.Misc.UltraLabel ulblSystemType;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteSystemType;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteDoDReg;
+        private Infragistics.Win.Misc.UltraLabel ulblDoDReg;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteSystemProj;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteDoDComponent;
+        private Infragistics.Win.Misc.UltraLabel ulblSysProj;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor utxteDateExported;
+        private Infragistics.Win.Misc.UltraLabel ulblDoDComp;
+        private Infragistics.Win.Misc.UltraLabel ulblExportedBy;
+        private Infragistics.Win.Misc.UltraLabel ulblDateExported;
+        private Infragistics.Win.UltraWinGrid.UltraDropDown ultraDropDown1;
+        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter2;
     }
 }
