@@ -91,9 +91,8 @@ namespace NessViewer
             style.applyPreset(ultraGrid1);
             BackColor = Properties.Settings.Default.ColorSubTab;
 
-            var size = Properties.Settings.Default.FontAllOther.Size;
             // The title is two points larger than the shared font, e.g. 9pt becomes 11pt bold.
-            this.ulblMain.Font = new Font(Properties.Settings.Default.FontAllOther.Name, size + 2, FontStyle.Bold);
+            this.ulblMain.Font = new Font(Properties.Settings.Default.FontAllOther.Name, Properties.Settings.Default.FontAllOther.Size + 2, FontStyle.Bold);
             this.ulblMain.Appearance.ForeColor = Properties.Settings.Default.ColorTextSubTab;
         }
 
@@ -127,7 +126,7 @@ namespace NessViewer
                 var query = from s in xdoc.Descendants("ReportHost")
                     .Elements("HostProperties")
                     .Elements("tag")
-                            select new cg<string, string, string>(
+                            select new HostInfoRow<string, string, string>(
                                 (s.Parent.Elements("tag").Attributes("name").Any(i => i.Value == "hostname")) ? s.Parent.Elements("tag")
                                                 .FirstOrDefault(w => w.Attribute("name").Value == "hostname").Value :
                                               (s.Parent.Elements("tag").Attributes("name").Any(i => i.Value == "netbios")) ? s.Parent.Elements("tag")

@@ -3,9 +3,9 @@ namespace NessViewer
     /// <summary>
     /// One Host Info row: the host's name, a HostProperties tag name and that tag's text.
     /// </summary>
-    public class cg<T1, T2, T3>
+    public class HostInfoRow<T1, T2, T3>
     {
-        public cg(T1 hostname, T2 field, T3 value)
+        public HostInfoRow(T1 hostname, T2 field, T3 value)
         {
             this.hostname = hostname;
             this.field = field;
