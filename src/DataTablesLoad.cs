@@ -574,19 +574,19 @@ namespace NessViewer
                 string credentialed = first.Field<string>("Credentialed") == "yes" ? "true" : "false";
                 string status = scanInfo == "" ? scanSuspect : credentialed == "true" ? scanGood : scanBad;
 
-                DataRow r2 = DataTables._dtscanstatus.NewRow();
-                r2["Troubleshoot"] = status == scanGood ? "" : "Troubleshoot";
-                r2["Host"] = first["Hostname"];
-                r2["HostIP"] = first["Host IP"];
-                r2["MAC Address"] = first["MAC Address"];
-                r2["OS"] = first["OS"];
-                r2["Host Description"] = first["Host Description"];
-                r2["Credentialed Scan"] = credentialed;
-                r2["Scan Status"] = status;
-                r2["Report Name"] = first["Report Name"];
-                r2["Scan Date"] = first.Field<DateTime>("Scan Date").ToString(CultureInfo.CurrentCulture);
-                r2["Scan Info"] = scanInfo;
-                DataTables._dtscanstatus.Rows.Add(r2);
+                DataRow statusRow = DataTables._dtscanstatus.NewRow();
+                statusRow["Troubleshoot"] = status == scanGood ? "" : "Troubleshoot";
+                statusRow["Host"] = first["Hostname"];
+                statusRow["HostIP"] = first["Host IP"];
+                statusRow["MAC Address"] = first["MAC Address"];
+                statusRow["OS"] = first["OS"];
+                statusRow["Host Description"] = first["Host Description"];
+                statusRow["Credentialed Scan"] = credentialed;
+                statusRow["Scan Status"] = status;
+                statusRow["Report Name"] = first["Report Name"];
+                statusRow["Scan Date"] = first.Field<DateTime>("Scan Date").ToString(CultureInfo.CurrentCulture);
+                statusRow["Scan Info"] = scanInfo;
+                DataTables._dtscanstatus.Rows.Add(statusRow);
             }
 
             var statuses = DataTables._dtscanstatus.AsEnumerable().Select(r => r.Field<string>("Scan Status")).ToList();

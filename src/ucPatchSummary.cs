@@ -182,7 +182,7 @@ namespace NessViewer
                                 group m by new
                                 {
                                     patchdate = m.Field<string>("Patch Publication Date"),
-                                    Name = m.Field<string>("PluginID"),
+                                    PluginID = m.Field<string>("PluginID"),
                                     Severity = m.Field<string>(severitytype),
                                     OS = m.Field<string>("OS"),
                                     pluginname = m.Field<string>("Plugin Name")
