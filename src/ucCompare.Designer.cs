@@ -64,8 +64,7 @@ namespace NessViewer
             System.Reflection.Assembly thisExe = this.GetType().Assembly;
 
             //Setup the preset file and load it
-            string filepreset = Properties.Settings.Default.GridPreset;
-            System.IO.Stream file = thisExe.GetManifestResourceStream("NessViewer.Resources.GridPresets." + filepreset);
+            System.IO.Stream file = thisExe.GetManifestResourceStream("NessViewer.Resources.GridPresets." + Properties.Settings.Default.GridPreset);
             Infragistics.Win.PresetSettings preset = Infragistics.Win.PresetSerializer.FromXml(file);
             preset.Apply(this.ultraGrid1);
 

@@ -88,8 +88,7 @@ namespace NessViewer
         #region IAVM
         private async Task LoadIavm()
         {
-            var dtiavm = LoadIavmDT();
-            loadIAVMTotals(dtiavm);
+            loadIAVMTotals(LoadIavmDT());
 
             ultraGrid5.DisplayLayout.GroupByBox.Prompt = Style.setGridGroupPrompt(ultraGrid5);
         }
