@@ -633,7 +633,7 @@ namespace NessViewer
                     TextAlign = ContentAlignment.MiddleCenter
                 };
 
-                var lablContent = new Label
+                var textLabel = new Label
                 {
                     Name = "mylab",
                     Text = tab.ToolTipText,
@@ -656,13 +656,13 @@ namespace NessViewer
                 location.Offset(tabItemRect.Width - 10, 1);
                 arrow.Location = location.Location;
                 location.Offset(10, -1);
-                lablContent.Location = location.Location;
+                textLabel.Location = location.Location;
                 Controls.Add(arrow);
-                Controls.Add(lablContent);
+                Controls.Add(textLabel);
                 // The label is brought to the front last, so it is drawn over the 28-pixel-wide
                 // arrow where the two overlap.
                 arrow.BringToFront();
-                lablContent.BringToFront();
+                textLabel.BringToFront();
             }
             else
             {

@@ -337,7 +337,7 @@ namespace NessViewer
             foreach (var severity in severityOrder)
             {
                 // Count unique PluginIDNoURL values for each Nessus Severity level
-                var uniquePluginIds = dataTable.AsEnumerable()
+                var uniquePluginIdCount = dataTable.AsEnumerable()
                                                .Where(row => row["Nessus Severity"].ToString() == severity)
                                                .Select(row => row["PluginIDNoURL"].ToString())
                                                .Distinct()
@@ -346,7 +346,7 @@ namespace NessViewer
                 // The cell id must stay severity-count, because filterReport finds it by that id
                 // to rewrite the figures. Severity comes from the fixed list and is written
                 // unencoded.
-                html.Append($"<tr><td>{severity}</td><td id='{severity}-count'>{uniquePluginIds} / {summaryCounts[severity]}</td></tr>");
+                html.Append($"<tr><td>{severity}</td><td id='{severity}-count'>{uniquePluginIdCount} / {summaryCounts[severity]}</td></tr>");
             }
 
             html.Append("</table></div>");

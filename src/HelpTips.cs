@@ -13,8 +13,7 @@ namespace NessViewer
             if( NessViewer.Properties.Settings.Default[$"TipsEnabled{fromTip}"].ToString() != "True")
                 return;
 
-            PopupTips popupTip = new PopupTips(fromTip);
-            popupTip.Show();
+            new PopupTips(fromTip).Show();
         }
     }
 }

@@ -24,16 +24,16 @@ namespace NessViewer
         public static UltraPeekPopup popupDashboard(string id)
         {
             //https://www.infragistics.com/community/blogs/p/using-ultrachart-in-ultrapeekpopup
-            UltraPeekPopup u = new UltraPeekPopup();
+            UltraPeekPopup popup = new UltraPeekPopup();
 
-            String c = getCaption(id);
-            String b = getBody(id);
+            String caption = getCaption(id);
+            String body = getBody(id);
 
             // A maximum height of 0 means no height limit, so with AutoSize and WrapText the label
             // wraps at 300 pixels and grows downward.
-            UltraFormattedLinkLabel biggi = new UltraFormattedLinkLabel()
+            UltraFormattedLinkLabel bodyLabel = new UltraFormattedLinkLabel()
             {
-                Text = b,
+                Text = body,
                 WrapText = true,
                 AutoSize = true,
                 MaximumSize = new System.Drawing.Size(300, 0),  //Can be any size that meets your needs
@@ -42,18 +42,18 @@ namespace NessViewer
             };
 
             //https://www.infragistics.com/uwp-api/winforms/11.1/Infragistics/Infragistics.Win.Misc__UltraPeekPopup_CaptionAppearance
-            u.Caption = c;
-            u.CaptionAppearance.FontData.Name = Properties.Settings.Default.FontAllOther.Name;
+            popup.Caption = caption;
+            popup.CaptionAppearance.FontData.Name = Properties.Settings.Default.FontAllOther.Name;
             // The caption is two points larger than the body font, and bold.
-            u.CaptionAppearance.FontData.SizeInPoints = Properties.Settings.Default.FontAllOther.SizeInPoints + 2;
-            u.CaptionAppearance.FontData.Bold = DefaultableBoolean.True;
-            u.Content = biggi;
+            popup.CaptionAppearance.FontData.SizeInPoints = Properties.Settings.Default.FontAllOther.SizeInPoints + 2;
+            popup.CaptionAppearance.FontData.Bold = DefaultableBoolean.True;
+            popup.Content = bodyLabel;
 
-            u.Appearance.BackColor = Properties.Settings.Default.ColorChecklistBackground;
-            u.Appearance.ForeColor = Properties.Settings.Default.ColorChecklistText;
-            u.Appearance.BorderColor = Properties.Settings.Default.ColorChecklistText;
+            popup.Appearance.BackColor = Properties.Settings.Default.ColorChecklistBackground;
+            popup.Appearance.ForeColor = Properties.Settings.Default.ColorChecklistText;
+            popup.Appearance.BorderColor = Properties.Settings.Default.ColorChecklistText;
 
-            return u;
+            return popup;
         }
 
         private static string getCaption(string id)
@@ -116,12 +116,10 @@ namespace NessViewer
                 // Every row needs a non-null Scan Status, since StartsWith is called on it.
                 // Sorting before GroupBy makes the groups come out in alphabetical order of
                 // status.
-                var total = DataTables._dtscanstatus.AsEnumerable().Where(w => w.Field<string>("Scan Status").StartsWith("Good") == false).OrderBy(o => o.Field<string>("Scan Status")).GroupBy(g => g.Field<string>("Scan Status")).Select(s => new { status = s.Key, total = s.Select(v => v.Field<string>("Host")).Count() }).ToList();
+                var statusGroups = DataTables._dtscanstatus.AsEnumerable().Where(w => w.Field<string>("Scan Status").StartsWith("Good") == false).OrderBy(o => o.Field<string>("Scan Status")).GroupBy(g => g.Field<string>("Scan Status")).Select(s => new { status = s.Key, total = s.Select(v => v.Field<string>("Host")).Count() }).ToList();
                 // Seeded with the header text. For example, groups Bad=3 and Suspect=1 append "3
                 // asset(s) with status Bad" and then "1 asset(s) with status Suspect".
-                string c = total.Aggregate(b, (current, status) => current + status.total.ToString() + " asset(s) with status " + status.status + "\r\n\r\n");
-                
-                return c;
+                return statusGroups.Aggregate(b, (current, status) => current + status.total.ToString() + " asset(s) with status " + status.status + "\r\n\r\n");
             }
             else
             {
@@ -141,8 +139,8 @@ namespace NessViewer
                 
                 // Counts scanned assets missing from the test plan, the reverse of the count
                 // above.
-                string a = DataTables._dtscanstatus.AsEnumerable().Where(w => w.Field<string>("In Testplan?") == "No").Count().ToString();
-                b += a + " assets were scanned that are not listed on the test plan\r\n\r\nView Dashboard > Scan Status or Totals By Asset for more information\r\n\r\n";
+                string notInTestPlanCount = DataTables._dtscanstatus.AsEnumerable().Where(w => w.Field<string>("In Testplan?") == "No").Count().ToString();
+                b += notInTestPlanCount + " assets were scanned that are not listed on the test plan\r\n\r\nView Dashboard > Scan Status or Totals By Asset for more information\r\n\r\n";
 
                 return b;
             }
@@ -176,7 +174,7 @@ namespace NessViewer
                 b += "Per defined business rules, there are items that should be added to the POA&M\r\n\r\n";
                 // Array.IndexOf returns -1 for values outside High/Medium/Low, so those groups are
                 // listed before High.
-                var dt = (from p in DataTables._dtvulns.AsEnumerable().Where(w => w.Field<string>("eMASS POA&M Status") == "POA&M required")
+                var severityCounts = (from p in DataTables._dtvulns.AsEnumerable().Where(w => w.Field<string>("eMASS POA&M Status") == "POA&M required")
                                              orderby Array.IndexOf(customOrder, p.Field<string>(severity))
                                              group p by p.Field<string>(severity) into g
                                              select new
@@ -187,7 +185,7 @@ namespace NessViewer
                                                  total = g.Select(s => s.Field<string>("PluginIDNoURL")).GroupBy(r => r).Select(v => v.Key).Count(),
                                              }).ToList();
                 // If no rows need a POA&M entry, no severity lines are added.
-                foreach(var t in dt)
+                foreach(var t in severityCounts)
                 {
                     b += t.severity + " - " + t.total + " items\r\n";
                 }
@@ -207,10 +205,10 @@ namespace NessViewer
 
         private static string bodyPluginStatus()
         {
-            TimeSpan a = TimeSpan.FromDays(Properties.Settings.Default.dashboardPluginAge);
+            TimeSpan pluginAge = TimeSpan.FromDays(Properties.Settings.Default.dashboardPluginAge);
             if (DashboardStatus.pluginStatus == "Good")
             {
-                string b = "All scans meet defined business rules\r\n\r\n" + "As defined in business rules, scans must be within " + a.TotalDays + " days of plugin date";
+                string b = "All scans meet defined business rules\r\n\r\n" + "As defined in business rules, scans must be within " + pluginAge.TotalDays + " days of plugin date";
 
                 if (Properties.Settings.Default.dashboardAllPorts == true)
                 {
@@ -219,8 +217,8 @@ namespace NessViewer
 
                 if (Properties.Settings.Default.dashboardEnforceScanAge == true)
                 {
-                    TimeSpan z = TimeSpan.FromDays(Properties.Settings.Default.dashboardScanAge);
-                    b += "\r\n\r\nAs defined in business rules, all scans were ran within " + z.TotalDays + " days";
+                    TimeSpan scanAge = TimeSpan.FromDays(Properties.Settings.Default.dashboardScanAge);
+                    b += "\r\n\r\nAs defined in business rules, all scans were ran within " + scanAge.TotalDays + " days";
                     return b;
                 }
                 
@@ -230,25 +228,25 @@ namespace NessViewer
             {
                 // The comparison is strict. With an age of 30, a scan exactly 30 days after its
                 // plugin date passes.
-                int intNotCurrent = DataTables._dtFilesNessus.AsEnumerable().Where(w => w.Field<DateTime>("Scan Date") - w.Field<DateTime>("Plugin Date") > a).Count();
+                int intNotCurrent = DataTables._dtFilesNessus.AsEnumerable().Where(w => w.Field<DateTime>("Scan Date") - w.Field<DateTime>("Plugin Date") > pluginAge).Count();
                 string b = intNotCurrent.ToString() + " scans failed business rules\r\n\r\n" +
-                    "As defined in business rules, scans must be within " + a.TotalDays + " days of plugin date";
+                    "As defined in business rules, scans must be within " + pluginAge.TotalDays + " days of plugin date";
 
                 if (Properties.Settings.Default.dashboardAllPorts == true)
                 {
                     // Counts rows of the vulnerability table whose Port Range is neither exact
                     // string.
-                    List<DataRow> intNotAll = DataTables._dtvulns.AsEnumerable().Where(w => w.Field<string>("Port Range") != "All" && w.Field<string>("Port Range") != "0-65535").ToList();
-                    b += "\r\n\r\n" + intNotAll.Count.ToString() + " scans did not use All or 0-65535 for port selection as defined in the business rules";
+                    List<DataRow> notAllPortsRows = DataTables._dtvulns.AsEnumerable().Where(w => w.Field<string>("Port Range") != "All" && w.Field<string>("Port Range") != "0-65535").ToList();
+                    b += "\r\n\r\n" + notAllPortsRows.Count.ToString() + " scans did not use All or 0-65535 for port selection as defined in the business rules";
                 }
 
                 if (Properties.Settings.Default.dashboardEnforceScanAge == true)
                 {
-                    TimeSpan c = TimeSpan.FromDays(Properties.Settings.Default.dashboardScanAge);
+                    TimeSpan scanAge = TimeSpan.FromDays(Properties.Settings.Default.dashboardScanAge);
                     // A file is counted when more than the configured number of days has passed
                     // between its Scan Date and now.
-                    List<DataRow> notInTimeSpan = DataTables._dtFilesNessus.AsEnumerable().Where(w => DateTime.Now - w.Field<DateTime>("Scan Date") > c).ToList();
-                    b += "\r\n\r\n" + notInTimeSpan.Count.ToString() + " scans exceed " + c.TotalDays + " days since scan was ran as defined in the business rules";
+                    List<DataRow> notInTimeSpan = DataTables._dtFilesNessus.AsEnumerable().Where(w => DateTime.Now - w.Field<DateTime>("Scan Date") > scanAge).ToList();
+                    b += "\r\n\r\n" + notInTimeSpan.Count.ToString() + " scans exceed " + scanAge.TotalDays + " days since scan was ran as defined in the business rules";
                     return b;
                 }
                 

@@ -15,16 +15,16 @@ namespace NessViewer
         public static UltraPeekPopup popupHelp(string id)
         {
             //https://www.infragistics.com/community/blogs/p/using-ultrachart-in-ultrapeekpopup
-            UltraPeekPopup u = new UltraPeekPopup();
+            UltraPeekPopup popup = new UltraPeekPopup();
 
-            String c = "Help";
-            String b = "Help";
+            String caption = "Help";
+            String body = "Help";
 
             // The text is set through Value. The width is capped at 240 pixels, and a height of 0
             // leaves the height unlimited.
-            UltraFormattedLinkLabel biggi = new UltraFormattedLinkLabel()
+            UltraFormattedLinkLabel bodyLabel = new UltraFormattedLinkLabel()
             {
-                Value = b,
+                Value = body,
                 WrapText = true,
                 AutoSize = true,
                 MaximumSize = new System.Drawing.Size(240, 0),  //Can be any size that meets your needs
@@ -33,18 +33,18 @@ namespace NessViewer
             };
 
             //https://www.infragistics.com/uwp-api/winforms/11.1/Infragistics/Infragistics.Win.Misc__UltraPeekPopup_CaptionAppearance
-            u.Caption = c;
-            u.CaptionAppearance.FontData.Name = Properties.Settings.Default.FontAllOther.Name;
+            popup.Caption = caption;
+            popup.CaptionAppearance.FontData.Name = Properties.Settings.Default.FontAllOther.Name;
             // The caption is two points larger than the body font, and bold.
-            u.CaptionAppearance.FontData.SizeInPoints = Properties.Settings.Default.FontAllOther.SizeInPoints + 2;
-            u.CaptionAppearance.FontData.Bold = DefaultableBoolean.True;
-            u.Content = biggi;
+            popup.CaptionAppearance.FontData.SizeInPoints = Properties.Settings.Default.FontAllOther.SizeInPoints + 2;
+            popup.CaptionAppearance.FontData.Bold = DefaultableBoolean.True;
+            popup.Content = bodyLabel;
 
-            u.Appearance.BackColor = Properties.Settings.Default.ColorChecklistBackground;
-            u.Appearance.ForeColor = Properties.Settings.Default.ColorChecklistText;
-            u.Appearance.BorderColor = Properties.Settings.Default.ColorChecklistText;
+            popup.Appearance.BackColor = Properties.Settings.Default.ColorChecklistBackground;
+            popup.Appearance.ForeColor = Properties.Settings.Default.ColorChecklistText;
+            popup.Appearance.BorderColor = Properties.Settings.Default.ColorChecklistText;
 
-            return u;
+            return popup;
         }
         
     }

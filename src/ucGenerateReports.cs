@@ -23,11 +23,9 @@ namespace NessViewer
 		/// Holds the split-row count from CellExporting until RowExported reads and resets it.
 		/// Because it is static, it is shared by every instance of this control.
 		/// </summary>
-		private static int excelexportcols;
+		private static int splitRowCount;
 
 		private UltraGridLayout _tempLayout;
-
-		private UltraGridLayout _layout1;
 
 		private System.ComponentModel.IContainer components;
 		private Infragistics.Win.Misc.UltraPanel ultraPanel1;
@@ -283,8 +281,7 @@ namespace NessViewer
 									// The live layout is cloned before Reset so grouping, sorting
 									// and filtering on the on-screen grid can be restored after
 									// the export.
-									this._layout1 = ugGrid.DisplayLayout;
-									this._tempLayout = this._layout1.Clone(Infragistics.Win.UltraWinGrid.PropertyCategories.All);
+									this._tempLayout = ugGrid.DisplayLayout.Clone(Infragistics.Win.UltraWinGrid.PropertyCategories.All);
 									ugGrid.DisplayLayout.Reset();
 									if (presetSerializer != null)
 									{
@@ -315,16 +312,16 @@ namespace NessViewer
 									{
 										presetSerializer.Apply(ugGrid);
 									}
-									Worksheet worksheet2 = workbook.Worksheets.Add(key.Text);
-									worksheet2.DefaultRowHeight = 480;
+									Worksheet worksheet = workbook.Worksheets.Add(key.Text);
+									worksheet.DefaultRowHeight = 480;
 									if (this.ckboxClass.Checked)
 									{
-										this.ultraGridExcelExporter1.Export(ugGrid, worksheet2, 0, 0);
+										this.ultraGridExcelExporter1.Export(ugGrid, worksheet, 0, 0);
 									}
 									else
 									{
-										worksheet2.Rows[0].Cells[0].Value = Settings.Default.ClassificationMarking;
-										this.ultraGridExcelExporter1.Export(ugGrid, worksheet2, 1, 0);
+										worksheet.Rows[0].Cells[0].Value = Settings.Default.ClassificationMarking;
+										this.ultraGridExcelExporter1.Export(ugGrid, worksheet, 1, 0);
 									}
 								}
 							}
@@ -335,8 +332,7 @@ namespace NessViewer
 						}
 					}
 				}
-				string fileName = saveFileDialog.FileName;
-				workbook.Save(fileName, null);
+				workbook.Save(saveFileDialog.FileName, null);
 			}
 			Cursor.Current = System.Windows.Forms.Cursors.Default;
 			this.ultraProgressBar1.Visible = false;
@@ -354,10 +350,9 @@ namespace NessViewer
 		/// </summary>
 		private void cmboPresets_Click(object sender, System.EventArgs e)
 		{
-			List<string> value = (from name in Assembly.GetExecutingAssembly().GetManifestResourceNames()
+			this.cmboPresets.DataSource = (from name in Assembly.GetExecutingAssembly().GetManifestResourceNames()
 			where name.StartsWith("NessViewer.Resources.GridPresets")
 			select name).Select((string preset) => preset.Replace("NessViewer.Resources.GridPresets.", "")).ToList<string>();
-			this.cmboPresets.DataSource = value;
 		}
 
 		private void TxtBoxClass_TextChanged(object sender, System.EventArgs e)
@@ -418,28 +413,28 @@ namespace NessViewer
 						// Split mode writes chunks of 32,764 characters into consecutive rows of
 						// the same column. For example, 70,000 characters become 32,764 + 32,764 +
 						// 4,472 across three rows.
-						int i = 32764;
+						int chunkLength = 32764;
 						int length = text.Length;
-						int num = 0;
-						while (num < length)
+						int offset = 0;
+						while (offset < length)
 						{
-							if (num + i > length)
+							if (offset + chunkLength > length)
 							{
-								i = length - num;
+								chunkLength = length - offset;
 							}
-							string value = text.Substring(num, i);
+							string value = text.Substring(offset, chunkLength);
 							e.CurrentWorksheet.Rows[e.CurrentRowIndex].Cells[e.CurrentColumnIndex].Value = value;
 							e.CurrentRowIndex++;
 							// A new row is inserted after every chunk, including the last one, so
 							// the next chunk and the following grid row do not overwrite existing
 							// data.
 							e.CurrentWorksheet.Rows.Insert(e.CurrentRowIndex, 1);
-							ucGenerateReports.excelexportcols++;
-							num += i;
+							ucGenerateReports.splitRowCount++;
+							offset += chunkLength;
 						}
 						// Counts one less than the number of chunks written. RowExported only
 						// tests this value for non-zero.
-						ucGenerateReports.excelexportcols--;
+						ucGenerateReports.splitRowCount--;
 						e.Cancel = true;
 					}
 				}
@@ -450,10 +445,10 @@ namespace NessViewer
 		{
 			// After a row that was split, this moves the exporter down one row and clears the
 			// counter before the next row begins.
-			if (ucGenerateReports.excelexportcols != 0)
+			if (ucGenerateReports.splitRowCount != 0)
 			{
 				e.CurrentRowIndex++;
-				ucGenerateReports.excelexportcols = 0;
+				ucGenerateReports.splitRowCount = 0;
 			}
 		}
 
