@@ -379,19 +379,19 @@ namespace NessViewer {
         /// </summary>
         private static void addWorksheet(Excel.Workbook wb, DataTable dt, string sheetname) {
             // Create worksheet and add the data table.
-            Excel.Worksheet ws2 = wb.Worksheets.Add(sheetname);
+            Excel.Worksheet ws = wb.Worksheets.Add(sheetname);
 
             // Set the column names.
             int rowNumber;
             for (int i = 0; i < dt.Columns.Count; i++) {
                 // Row 0 holds the column names, and data starts at row 1.
-                ws2.Rows[0].Cells[i].Value = dt.Columns[i].ColumnName;   // Column names
+                ws.Rows[0].Cells[i].Value = dt.Columns[i].ColumnName;   // Column names
             }
      
             // Set data rows.
             rowNumber = 1;
             foreach (DataRow row in dt.Rows) {
-                Excel.WorksheetRow wsr = ws2.Rows[rowNumber++];
+                Excel.WorksheetRow wsr = ws.Rows[rowNumber++];
                
                 for (int i = 0; i < row.ItemArray.Length; i++) {
                     wsr.Cells[i].Value = row.ItemArray[i];
@@ -403,7 +403,7 @@ namespace NessViewer {
                     // runs once. Widths follow the header and first row only, and longer values in
                     // later rows are not measured. An empty table gets no autofit.
                     for (int i = 0; i < dt.Columns.Count; i++) {
-                        ws2.Columns[i].AutoFitWidth();
+                        ws.Columns[i].AutoFitWidth();
                     }  
                 }
             }
@@ -439,7 +439,7 @@ namespace NessViewer {
 
             // Only rows whose Filename/Path equals fname exactly are kept. Neither the grid
             // filters nor the filter box are applied here.
-            var query2 = from w in DataTables._dtvulns.AsEnumerable()
+            var query = from w in DataTables._dtvulns.AsEnumerable()
                         where w.Field<string>("Filename/Path") == fname
                         select new
                         {
@@ -463,30 +463,30 @@ namespace NessViewer {
                             PatchDate = w.Field<string>("Patch Publication Date"),
                             ExploitFramework = w.Field<string>("ExploitNoURL"),
                         };
-            var todo = query2.ToList();
+            var todo = query.ToList();
 
-            foreach (var GT in todo) {
+            foreach (var vuln in todo) {
                 // Positional like the grid load: the values must follow the columns defined above,
                 // with plugin text cut to 32760 characters and trimmed.
                 _dtDvlFilter.Rows.Add(
-               GT.PluginID,
-               GT.PluginName,
-               GT.Severity,
-               GT.HostIP,
-               GT.Protocol,
-               GT.Port,
-               GT.ExploitAvailable,
-               GT.MACaddr,
-               GT.DNSName,
-               GT.NetBIOS,
-               GT.PluginText?.Substring(0, Math.Min(32760, GT.PluginText.Length)).Trim(),
-               GT.Synopsis,
-               GT.Description,
-               GT.STIGSeverity,
-               GT.CVE,
-               GT.PublicationDate,
-               GT.PatchDate,
-               GT.ExploitFramework
+               vuln.PluginID,
+               vuln.PluginName,
+               vuln.Severity,
+               vuln.HostIP,
+               vuln.Protocol,
+               vuln.Port,
+               vuln.ExploitAvailable,
+               vuln.MACaddr,
+               vuln.DNSName,
+               vuln.NetBIOS,
+               vuln.PluginText?.Substring(0, Math.Min(32760, vuln.PluginText.Length)).Trim(),
+               vuln.Synopsis,
+               vuln.Description,
+               vuln.STIGSeverity,
+               vuln.CVE,
+               vuln.PublicationDate,
+               vuln.PatchDate,
+               vuln.ExploitFramework
                );
             }
 
@@ -505,11 +505,8 @@ namespace NessViewer {
         /// Handles double-click events to show a popup window with the contents of the cell being popped up.
         /// </summary>
         private void UltraGrid1_DoubleClickCell(object sender, DoubleClickCellEventArgs e) {
-            // Get the values from the cell that was double-clicked.
-            string cellValue = e.Cell.Text;
-
             // Create a popup form.
-            PopupForm p = new PopupForm(cellValue, null);
+            PopupForm p = new PopupForm(e.Cell.Text, null);
 
             // Show the popup dialog box.
             p.Show();
@@ -526,7 +523,7 @@ namespace NessViewer {
             DataTables._dtdvl.Clear();
 
             // Fetch the required results.
-            var query2 = from s in DataTables._dtvulns.AsEnumerable()
+            var query = from s in DataTables._dtvulns.AsEnumerable()
                          select new
                          {
                              // Every row of _dtvulns is copied with no filter. Text filtering is
@@ -552,33 +549,33 @@ namespace NessViewer {
                              PatchDate = s.Field<string>("Patch Publication Date"),
                              ExploitFramework = s.Field<string>("ExploitNoURL"),
                          };
-            var todo = query2.ToList();
+            var todo = query.ToList();
 
             // Pull the data from the query results.
-            foreach (var GT in todo) {
+            foreach (var vuln in todo) {
                 // Rows.Add is positional, so the values must follow the column order of
                 // DataTables._dtdvl. Plugin text is cut to at most 32760 characters, under Excel's
                 // 32767-character cell limit, and then trimmed. A 40000-character output keeps its
                 // first 32760 characters. Null plugin text stays null.
                 DataTables._dtdvl.Rows.Add(
-                GT.PluginID,
-                GT.PluginName,
-                GT.Severity,
-                GT.HostIP,
-                GT.Protocol,
-                GT.Port,
-                GT.ExploitAvailable,
-                GT.MACaddr,
-                GT.DNSName,
-                GT.NetBIOS,
-                GT.PluginText?.Substring(0, Math.Min(32760, GT.PluginText.Length)).Trim(),
-                GT.Synopsis,
-                GT.Description,
-                GT.STIGSeverity,
-                GT.CVE,
-                GT.PublicationDate,
-                GT.PatchDate,
-                GT.ExploitFramework
+                vuln.PluginID,
+                vuln.PluginName,
+                vuln.Severity,
+                vuln.HostIP,
+                vuln.Protocol,
+                vuln.Port,
+                vuln.ExploitAvailable,
+                vuln.MACaddr,
+                vuln.DNSName,
+                vuln.NetBIOS,
+                vuln.PluginText?.Substring(0, Math.Min(32760, vuln.PluginText.Length)).Trim(),
+                vuln.Synopsis,
+                vuln.Description,
+                vuln.STIGSeverity,
+                vuln.CVE,
+                vuln.PublicationDate,
+                vuln.PatchDate,
+                vuln.ExploitFramework
                 );
             }
 

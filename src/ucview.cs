@@ -556,7 +556,7 @@ namespace NessViewer
         /// Wired to rtbRemediationDetails. It writes the "Remediation Details" column, with the
         /// same skip rule and write-reload-update order as the handlers above.
         /// </summary>
-        private void rtbRemediationAction_Leave(object sender, EventArgs e)
+        private void rtbRemediationDetails_Leave(object sender, EventArgs e)
         {
             if (Properties.Settings.Default.ucRemediationPlanPath == "") { return; }
 
@@ -647,10 +647,8 @@ namespace NessViewer
 
         private void ColumnChoose_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            UltraGrid g = this.ultraGrid1;
-
             Style s = new Style();
-            s.columnsHidden(g, ubtnColumnchoose);
+            s.columnsHidden(ultraGrid1, ubtnColumnchoose);
             s.SaveGridAsXML(ultraGrid1, this.Name);
         }
 
@@ -663,9 +661,8 @@ namespace NessViewer
         private void ubtnClrfilters_Click(object sender, EventArgs e)
         {
             ufteFilter.Text = null;
-            string name = this.Name;
             Style s = new Style();
-            s.clearAllGridFilters(ultraGrid1, name, ubtnClrfilters);
+            s.clearAllGridFilters(ultraGrid1, this.Name, ubtnClrfilters);
         }
 
 
@@ -1045,7 +1042,7 @@ namespace NessViewer
             this.rtbRemediationDetails.Size = new System.Drawing.Size(474, 112);
             this.rtbRemediationDetails.TabIndex = 0;
             this.rtbRemediationDetails.Text = "";
-            this.rtbRemediationDetails.Leave += new System.EventHandler(this.rtbRemediationAction_Leave);
+            this.rtbRemediationDetails.Leave += new System.EventHandler(this.rtbRemediationDetails_Leave);
             // 
             // ultraExpandableGroupBox9
             // 

@@ -114,7 +114,7 @@ namespace NessViewer
         }
         private async void ultraGrid1_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            var gridIntivalizer = (UltraGrid)sender;
+            var initializedGrid = (UltraGrid)sender;
             string layoutName = Name;
             if (chkboxGroup.Checked)
             {
@@ -125,10 +125,10 @@ namespace NessViewer
             }
 
             Style style = new Style();
-            style.gridIntializeLayout(gridIntivalizer, layoutName, ubtnColumnchoose, ubtnClrfilters);
+            style.gridIntializeLayout(initializedGrid, layoutName, ubtnColumnchoose, ubtnClrfilters);
 
             //set options for links
-            gridIntivalizer.DisplayLayout.Override.CellClickAction = CellClickAction.EditAndSelectText;
+            initializedGrid.DisplayLayout.Override.CellClickAction = CellClickAction.EditAndSelectText;
             //set some columns as links
             var band = e.Layout.Bands[0];
             // These columns display through the link label; CellClickAction is set to
@@ -140,16 +140,16 @@ namespace NessViewer
             // column keys here are looked up without a check.
             if (e.Layout.Bands[0].Columns.Exists("Scan Date"))
             {
-                var _scandateComboBox = (Infragistics.Win.DateTimeEditor)e.Layout.Bands[0].Columns["Scan Date"].Editor;
-                _scandateComboBox.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Never;
+                var scanDateEditor = (Infragistics.Win.DateTimeEditor)e.Layout.Bands[0].Columns["Scan Date"].Editor;
+                scanDateEditor.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Never;
             }
             //set sort comparer for DOD Severity
-            var grid = ultraGrid1.DisplayLayout.Bands[0];
-            grid.Columns["DOD Severity"].SortComparer = new MySortComparer();
-            grid.Columns["Nessus Severity"].SortComparer = new MySortComparer();
-            grid.Columns["Host IP"].SortComparer = new IPColumnSortComparer("Host IP");
+            var firstBand = ultraGrid1.DisplayLayout.Bands[0];
+            firstBand.Columns["DOD Severity"].SortComparer = new MySortComparer();
+            firstBand.Columns["Nessus Severity"].SortComparer = new MySortComparer();
+            firstBand.Columns["Host IP"].SortComparer = new IPColumnSortComparer("Host IP");
         }
-        private static void renameButton_Click(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
+        private static void viewPoamButton_Click(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             // Get the active cell from the context
             UltraGridCell cell = (UltraGridCell)e.Context;
@@ -200,19 +200,18 @@ namespace NessViewer
             {
                 // Only reached when a POA&M table is loaded. The three fixed statuses mean there
                 // is no POA&M to open, so only rows with another status get a View POA&M button.
-                var cell = e.Row.Cells["eMASS POA&M Status"];
-                string cellText = cell.Text;
+                string cellText = e.Row.Cells["eMASS POA&M Status"].Text;
                 if (cellText != "No POA&M Loaded" && cellText != "No POA&M required per business rules" && cellText != "POA&M required")
                 {
                     // Each qualifying row gets its own editor, whose button opens popupPOAM
-                    // through renameButton_Click.
+                    // through viewPoamButton_Click.
                     var editor = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
                     var btn = new Infragistics.Win.UltraWinEditors.EditorButton();
                     btn.Text = "View POA&M";
                     editor.ButtonsLeft.Add(btn);
 
                     e.Row.Cells["eMASS POA&M Status"].EditorComponent = editor;
-                    editor.EditorButtonClick += renameButton_Click;
+                    editor.EditorButtonClick += viewPoamButton_Click;
                 }
             }
         }
@@ -410,17 +409,15 @@ namespace NessViewer
         }
         private void ColumnChoose_FormClosing(object sender, FormClosingEventArgs e)
         {
-            var grid = ultraGrid1;
             Style style = new Style();
-            style.columnsHidden(grid, ubtnColumnchoose);
+            style.columnsHidden(ultraGrid1, ubtnColumnchoose);
             saveGridAsXML(null, null);
         }
         private void UltraGrid1_DoubleClickCell(object sender, DoubleClickCellEventArgs e)
         {
             PopupForm frm = new PopupForm(e.Cell.Text, null);
             frm.ShowDialog();
-            var customerName = frm.PopupText;
-            e.Cell.Value = customerName;
+            e.Cell.Value = frm.PopupText;
         }
         private void Loadxmldata()
         {
@@ -477,7 +474,7 @@ namespace NessViewer
                 sepchar = sepchar + "\r\n";
             }
             //linq 2 object
-            var vsummaryata = from r in ultraGrid1.Rows.GetFilteredInNonGroupByRows().AsEnumerable()
+            var groupedRows = from r in ultraGrid1.Rows.GetFilteredInNonGroupByRows().AsEnumerable()
                               group r by
                               new
                               {
@@ -490,7 +487,7 @@ namespace NessViewer
                                   nessusseverity = r.GetCellValue(nessusSeverity),
                                   stigseverity = r.GetCellValue(stigSeverity),
                                   pluginname = r.GetCellValue(pluginName),
-                                  decription = r.GetCellValue(description),
+                                  description = r.GetCellValue(description),
                                   synopsis = r.GetCellValue(synopsis),
                                   solution = r.GetCellValue(solution),
                                   publicationdate = r.GetCellValue(publicationDate),
@@ -507,7 +504,7 @@ namespace NessViewer
                                   nessusseverity = s.Key.nessusseverity,
                                   stigseverity = s.Key.stigseverity,
                                   pluginname = s.Key.pluginname,
-                                  decription = s.Key.decription,
+                                  description = s.Key.description,
                                   synopsis = s.Key.synopsis,
                                   solution = s.Key.solution,
                                   publicationdate = s.Key.publicationdate,
@@ -520,7 +517,7 @@ namespace NessViewer
                                   publicationDateDays = s.Select(z => z.GetCellValue(publicationDateDays)).FirstOrDefault(),
                                   modificationDateDays = s.Select(z => z.GetCellValue(modificationDateDays)).FirstOrDefault(),
                                   emasspoam = s.Select(z => z.GetCellValue(emasspoam)).FirstOrDefault(),
-                                  explotframework = string.Join(sepchar, (s.Select(z => z.GetCellValue(exploitframework)).Distinct()).ToList()),
+                                  exploitframework = string.Join(sepchar, (s.Select(z => z.GetCellValue(exploitframework)).Distinct()).ToList()),
                                   cvereference = string.Join(sepchar, (s.Select(z => z.GetCellValue(CVE)).Distinct()).ToList()),
                                   port = String.Join("; \r\n", (s.GroupBy(h => h.GetCellValue(port))).Select(r => string.Join(", ", r.Select(v => v.GetCellValue(hostname))) + " - " + r.Key)),
                                   externalreference = string.Join(sepchar, (s.Select(z => z.GetCellValue(externalreference)).Distinct()).ToList()),
@@ -528,7 +525,7 @@ namespace NessViewer
                               };
             //process result
 
-            foreach (var j in vsummaryata.ToList())
+            foreach (var j in groupedRows.ToList())
             {
                 // Values are added by position, so this order must match the column order of
                 // _dtanalyze.
@@ -541,7 +538,7 @@ namespace NessViewer
                 var stigSeverities = j.stigseverity;
                 var pluginNames = j.pluginname;
                 var totalhosts = j.totalhosts;
-                var decriptions = j.decription;
+                var descriptions = j.description;
                 var pluginOutput = j.pluginoutput;
                 var synopses = j.synopsis;
                 var solutions = j.solution;
@@ -550,14 +547,14 @@ namespace NessViewer
                 var modificationDates = j.modificationdate;
                 var modificationDatedays = j.modificationDateDays;
                 var emassPoam = j.emasspoam;
-                var exploitframeworks = j.explotframework;
+                var exploitframeworks = j.exploitframework;
                 var CVEs = j.cvereference;
                 var ports = j.port;
                 var externalreferences = j.externalreference;
                 var reportNames = j.reportname;
 
                 //load result in the datatable
-                DataTables._dtanalyze.Rows.Add(plugid, hostnames, hostIps, oss, severities, nessusseverity, stigSeverities, pluginNames, Convert.ToInt32(totalhosts), decriptions, pluginOutput, synopses, solutions, publicationDates, Convert.ToInt32(publicationDatedays), modificationDates, Convert.ToInt32(modificationDatedays.ToString()), emassPoam, exploitframeworks, CVEs, ports, externalreferences, reportNames);
+                DataTables._dtanalyze.Rows.Add(plugid, hostnames, hostIps, oss, severities, nessusseverity, stigSeverities, pluginNames, Convert.ToInt32(totalhosts), descriptions, pluginOutput, synopses, solutions, publicationDates, Convert.ToInt32(publicationDatedays), modificationDates, Convert.ToInt32(modificationDatedays.ToString()), emassPoam, exploitframeworks, CVEs, ports, externalreferences, reportNames);
             }
             // The same text filter is applied to the grouped table, cleared first so an empty box
             // shows every grouped row.
