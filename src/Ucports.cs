@@ -57,11 +57,9 @@ namespace NessViewer
             await DataTables.createDTports();
 
             // Only marks the data stale. The rebuild waits until the control next becomes visible.
-            System.EventHandler handler = (object o, EventArgs f) => this.reload = true;
-            DataTablesLoad.reload += handler;
+            DataTablesLoad.reload += (o, f) => this.reload = true;
 
-            System.EventHandler handler1 = async (object s, EventArgs f) => await this.styleForm();
-            ucOptions.stylechange += handler1;
+            ucOptions.stylechange += async (s, f) => await this.styleForm();
             // styleForm also runs on every ucOptions.stylechange and unchecks all three view
             // boxes. After that, the saved-layout name falls back to the plain control name.
             await this.styleForm();
@@ -122,8 +120,8 @@ namespace NessViewer
             // set layout (saved on column/sort changes and restored on grid reload)
             string gridSaveName = this.getGridSaveName();
 
-            Style g = new Style();
-            g.gridIntializeLayout(ultraGrid, gridSaveName, this.ubtnColumnchoose, this.ubtnClrfilters);
+            Style style = new Style();
+            style.gridIntializeLayout(ultraGrid, gridSaveName, this.ubtnColumnchoose, this.ubtnClrfilters);
             // Set after the restore, so whatever the restored layout holds for click behaviour is
             // replaced.
             ultraGrid.DisplayLayout.Override.CellClickAction = CellClickAction.EditAndSelectText;
@@ -350,11 +348,9 @@ namespace NessViewer
         /// </summary>
         private void ColumnChoose_FormClosing(object sender, FormClosingEventArgs e)
         {
-            UltraGrid ultragrid = ultraGrid1;
-
             // sets checkbox to check if any columns are hidden
             Style style = new Style();
-            style.columnsHidden(ultragrid, this.ubtnColumnchoose);
+            style.columnsHidden(ultraGrid1, this.ubtnColumnchoose);
 
             // save the new grid layout
             this.saveGridAsXML(null, null);
@@ -563,12 +559,12 @@ namespace NessViewer
             Cursor.Current = Cursors.WaitCursor;
 
 
-            DataTable _ngport = new DataTable();
-            _ngport.Columns.Add("Port", typeof(int));
-            _ngport.Columns.Add("Service", typeof(string));
-            _ngport.Columns.Add("Protocol", typeof(string));
-            _ngport.Columns.Add("Host Names", typeof(string));
-            _ngport.Columns.Add("Host IPs", typeof(string));
+            DataTable dtGroupPort = new DataTable();
+            dtGroupPort.Columns.Add("Port", typeof(int));
+            dtGroupPort.Columns.Add("Service", typeof(string));
+            dtGroupPort.Columns.Add("Protocol", typeof(string));
+            dtGroupPort.Columns.Add("Host Names", typeof(string));
+            dtGroupPort.Columns.Add("Host IPs", typeof(string));
 
             // we need to append a carriage return to each value in the group
             // each value is a new line
@@ -603,10 +599,10 @@ namespace NessViewer
 
             foreach (var port in groupport.ToList())
             {
-                _ngport.Rows.Add(port.Port, port.Service, port.Protocol, port.Hostnames, port.HostIPs);
+                dtGroupPort.Rows.Add(port.Port, port.Service, port.Protocol, port.Hostnames, port.HostIPs);
             }
 
-            _ngport.DefaultView.Sort = "Port";
+            dtGroupPort.DefaultView.Sort = "Port";
 
             // do the filtering
             if ((this.ufteFilter.Text != Resources.LocalizableStrings.Filter_grid_) && (this.ufteFilter.Text != ""))
@@ -614,10 +610,10 @@ namespace NessViewer
                 string filterText = escapeFilterValue(this.ufteFilter.Text);
                 // Only Protocol and Service are filtered. Text matching a host name or IP does not
                 // narrow this view.
-                _ngport.DefaultView.RowFilter = "Protocol Like '%" + filterText + "%' or Service Like '%" + filterText + "%'";
+                dtGroupPort.DefaultView.RowFilter = "Protocol Like '%" + filterText + "%' or Service Like '%" + filterText + "%'";
             }
 
-            this.ultraGrid1.DataSource = _ngport;
+            this.ultraGrid1.DataSource = dtGroupPort;
 
             Cursor.Current = Cursors.Default;
         }
@@ -626,12 +622,12 @@ namespace NessViewer
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            DataTable _ngport = new DataTable();
-            _ngport.Columns.Add("Host Name", typeof(string));
-            _ngport.Columns.Add("Host IP", typeof(string));
-            _ngport.Columns.Add("Ports", typeof(string));
-            _ngport.Columns.Add("Protocols", typeof(string));
-            _ngport.Columns.Add("Services", typeof(string));
+            DataTable dtGroupHost = new DataTable();
+            dtGroupHost.Columns.Add("Host Name", typeof(string));
+            dtGroupHost.Columns.Add("Host IP", typeof(string));
+            dtGroupHost.Columns.Add("Ports", typeof(string));
+            dtGroupHost.Columns.Add("Protocols", typeof(string));
+            dtGroupHost.Columns.Add("Services", typeof(string));
 
 
             // we need to conditionaly append a carriage return into each value in the group
@@ -642,7 +638,7 @@ namespace NessViewer
                 separatorCr = "\r\n";
             }
 
-            var groupport = from x in DataTables._dtports.AsEnumerable()
+            var grouphost = from x in DataTables._dtports.AsEnumerable()
                             group x by new
                             {
                                 hostname = x.Field<string>("Hostname"),
@@ -661,22 +657,22 @@ namespace NessViewer
                                 Services = string.Join(NessViewer.Properties.Settings.Default.GroupSeparator + separatorCr, g.Select(z => z.Field<string>("Service")).Distinct())
                             };
 
-            foreach (var port in groupport.ToList())
+            foreach (var host in grouphost.ToList())
             {
-                _ngport.Rows.Add(port.HostName, port.HostIP, port.Ports, port.Protocols, port.Services);
+                dtGroupHost.Rows.Add(host.HostName, host.HostIP, host.Ports, host.Protocols, host.Services);
             }
 
-            _ngport.DefaultView.Sort = "Host Name";
+            dtGroupHost.DefaultView.Sort = "Host Name";
 
             // do the filtering
             if ((this.ufteFilter.Text != Resources.LocalizableStrings.Filter_grid_) && (this.ufteFilter.Text != ""))
             {
                 string filterText = escapeFilterValue(this.ufteFilter.Text);
                 // Only Protocols and Services are filtered. Rows are sorted by host name as text.
-                _ngport.DefaultView.RowFilter = "Protocols Like '%" + filterText + "%' or Services Like '%" + filterText + "%'";
+                dtGroupHost.DefaultView.RowFilter = "Protocols Like '%" + filterText + "%' or Services Like '%" + filterText + "%'";
             }
 
-            this.ultraGrid1.DataSource = _ngport;
+            this.ultraGrid1.DataSource = dtGroupHost;
 
             Cursor.Current = Cursors.Default;
         }

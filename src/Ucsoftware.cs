@@ -243,16 +243,15 @@ namespace NessViewer
 
         private void UbtnColumnchoose_Click(object sender, EventArgs e)
         {
-            ColumnChooserDialog ug = Style.colChooserDialog(ugsoftware);
-            ug.FormClosing += ColumnChoose_FormClosing;
-            ug.Show();
+            ColumnChooserDialog cc = Style.colChooserDialog(ugsoftware);
+            cc.FormClosing += ColumnChoose_FormClosing;
+            cc.Show();
         }
 
         void ColumnChoose_FormClosing(object sender, FormClosingEventArgs e)
         {
-            UltraGrid grid = ugsoftware;
             var style = new Style();
-            style.columnsHidden(grid, ubtnColumnchoose);
+            style.columnsHidden(ugsoftware, ubtnColumnchoose);
             // Both arguments are unused by saveGridAsXML, so null is passed.
             saveGridAsXML(null, null);
         }
@@ -302,12 +301,12 @@ namespace NessViewer
                 // of the header lines below.
                 foreach (var value in row.PluginOutput.Split(new[] { "\n", "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList())
                 {
-                    string noline = value.Trim();
+                    string trimmedLine = value.Trim();
                     // Header lines are matched exactly after trimming, so any change in their
                     // wording lets them through as software rows.
-                    if (noline == "The following software are installed on the remote host :"
-                        || noline == "The following updates are installed :"
-                        || noline == "Here is the list of packages installed on the remote Red Hat Linux system :")
+                    if (trimmedLine == "The following software are installed on the remote host :"
+                        || trimmedLine == "The following updates are installed :"
+                        || trimmedLine == "Here is the list of packages installed on the remote Red Hat Linux system :")
                     {
                         continue;
                     }
@@ -376,7 +375,7 @@ namespace NessViewer
             // Values that differ only in surrounding spaces therefore form separate groups with
             // the same display name. PluginID comes from the first row of the group. OS and Host
             // IP lists are distinct, while Hostnames keeps one entry per row.
-            var result2 = (from row in DataTables._dtsoftware.AsEnumerable()
+            var groupedSoftware = (from row in DataTables._dtsoftware.AsEnumerable()
                            group row by new { Software = row.Field<string>("Software") } into grp
                            select new
                            {
@@ -387,7 +386,7 @@ namespace NessViewer
                                HostIPs = string.Join(Properties.Settings.Default.GroupSeparator + separatorCr, grp.Select(z => z.Field<string>("Host IP")).Distinct().ToList()),
                            }).ToList();
 
-            foreach (var result in result2)
+            foreach (var result in groupedSoftware)
             {
 
                 dtsoftwaregrouped.Rows.Add(result.Software, result.plugin, result.OSs, result.Hostnames, result.HostIPs);
