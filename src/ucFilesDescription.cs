@@ -99,15 +99,15 @@ namespace NessViewer
 
             // Both sizes derive from the shared font: with a 9 pt FontAllOther, the labels get 9
             // pt bold and ulblMain gets 11 pt bold.
-            var sizer = Properties.Settings.Default.FontAllOther.Size;
+            var fontSize = Properties.Settings.Default.FontAllOther.Size;
 
             var lbls = new[] { ulblDup, ulblMain, ulblManualAdd, ulblSave, ulblSub };
             foreach (var l in lbls) { l.ForeColor = Properties.Settings.Default.ColorTextSubTab; 
-                l.Font = new System.Drawing.Font(Properties.Settings.Default.FontAllOther.Name,sizer, System.Drawing.FontStyle.Bold); }
+                l.Font = new System.Drawing.Font(Properties.Settings.Default.FontAllOther.Name,fontSize, System.Drawing.FontStyle.Bold); }
 
             // This must come after the loop, which would otherwise reset ulblMain to the base
             // size.
-            ulblMain.Font = new System.Drawing.Font(Properties.Settings.Default.FontAllOther.Name, sizer+2, System.Drawing.FontStyle.Bold);
+            ulblMain.Font = new System.Drawing.Font(Properties.Settings.Default.FontAllOther.Name, fontSize+2, System.Drawing.FontStyle.Bold);
 
             chkboxLoad.ForeColor = Properties.Settings.Default.ColorTextTab;
             chkboxLoad.Font = Properties.Settings.Default.FontAllOther;
@@ -223,7 +223,7 @@ namespace NessViewer
             pei.ShowDialog();
             var worksheetName = pei.SelSheet;
 
-            int row = 1;
+            int firstDataRow = 1;
 
             Worksheet worksheet = excelSource.Worksheets[worksheetName];
 
@@ -234,11 +234,11 @@ namespace NessViewer
             // added.
             if (check.Any())
             {
-                var ipHeader = string.Join("\r\n", check);
+                var foundColumns = string.Join("\r\n", check);
                 var messageDesc = (
                 "The required columns were not found in the spreadsheet. They are either missing or the column headers do not match the correct values. " +
                 "\r\n\r\nIn order for the import to work correctly, the spreadsheet will need columns named \"Hostname\" and \"Description\". The only columns found " +
-                "were:  \r\n\r\n" + ipHeader + "\r\n\r\n" +
+                "were:  \r\n\r\n" + foundColumns + "\r\n\r\n" +
                 "Correct the spreadsheet and try again.");
                 var messageCaption = "Spreadsheet Missing Columns";
                 MessageBox.Show(messageDesc, messageCaption);
@@ -249,7 +249,7 @@ namespace NessViewer
             try
             {
 
-                for (int i = row; i < worksheet.Rows.Count(); i++)
+                for (int i = firstDataRow; i < worksheet.Rows.Count(); i++)
                 {
                     DataTables._dtdescriptions.Rows.Add(
                         (worksheet.Rows[i].Cells).Take(2).Select(cell => cell.Value)
@@ -377,22 +377,22 @@ namespace NessViewer
         {
 
 
-            var SFTD = new SaveFileDialog
+            var saveFileDialog = new SaveFileDialog
             {
                 Filter = @"XML|*.xml",
                 Title = @"Save output to XML"
             };
-            SFTD.ShowDialog();
+            saveFileDialog.ShowDialog();
 
             // If the file name is not an empty string open it for saving.
-            if (SFTD.FileName != "")
+            if (saveFileDialog.FileName != "")
             {
                 Cursor.Current = Cursors.WaitCursor;
 
                 // The element names written here must stay in step with loadDescriptionsXML.
                 var settings = new XmlWriterSettings { NewLineOnAttributes = true, Indent = true };
 
-                using (var xmlWriter = XmlWriter.Create(SFTD.FileName, settings))
+                using (var xmlWriter = XmlWriter.Create(saveFileDialog.FileName, settings))
                 {
 
                     xmlWriter.WriteStartDocument();
@@ -458,8 +458,8 @@ namespace NessViewer
             // DBNull.ToString() gives "", so blank hostnames never count as duplicates. The match
             // is exact and case-sensitive: "srv1", "srv1", "SRV1" marks only the two "srv1" rows
             // red.
-            var duplicates = from ipdup in DataTables._dtdescriptions.AsEnumerable().Where(row => ((row["Hostname"]?.ToString() ?? "") != "")).GroupBy(r => r["Hostname"]).Where(gr => gr.Count() > 1).ToList()
-                    from row in ultraGrid1.Rows where row.Cells["Hostname"].Value != DBNull.Value where (string)row.Cells["Hostname"].Value == (string)ipdup.Key select row;
+            var duplicates = from hostnameGroup in DataTables._dtdescriptions.AsEnumerable().Where(row => ((row["Hostname"]?.ToString() ?? "") != "")).GroupBy(r => r["Hostname"]).Where(gr => gr.Count() > 1).ToList()
+                    from row in ultraGrid1.Rows where row.Cells["Hostname"].Value != DBNull.Value where (string)row.Cells["Hostname"].Value == (string)hostnameGroup.Key select row;
 
             foreach (var x in duplicates) x.Cells["Hostname"].Appearance.BackColor = System.Drawing.Color.Red;
 
@@ -534,11 +534,11 @@ namespace NessViewer
             // This matches only hosts whose Host Description is exactly "". Field<string> returns
             // null for DBNull, and null does not equal "". Grouping adds each hostname once,
             // however many findings it has.
-            var doidsdupes = DataTables._dtvulns.AsEnumerable().Where(w => w.Field<string>("Host Description") == "").GroupBy(g => g.Field<string>("Hostname")).ToList();
+            var hostsWithoutDescription = DataTables._dtvulns.AsEnumerable().Where(w => w.Field<string>("Host Description") == "").GroupBy(g => g.Field<string>("Hostname")).ToList();
             
-            foreach (var dupid in doidsdupes)
+            foreach (var host in hostsWithoutDescription)
             {
-                  DataTables._dtdescriptions.Rows.Add(dupid.Key, "", "REMOVE");
+                  DataTables._dtdescriptions.Rows.Add(host.Key, "", "REMOVE");
             }
 
             

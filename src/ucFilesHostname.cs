@@ -22,8 +22,6 @@ using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
 using Padding = System.Windows.Forms.Padding;
 using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using UserControl = System.Windows.Forms.UserControl;
-using WorkBook = Infragistics.Documents.Excel.Workbook;
-using WorkSheet = Infragistics.Documents.Excel.Worksheet;
 
 namespace NessViewer
 {
@@ -100,15 +98,15 @@ namespace NessViewer
             style.applyPreset(ultraGrid1);
             foreach (var btn in new[] {ubtnImportCSV, ubtnImportExcel, ubtnImportXML, ubtnImportCKL, ubtnLoadUnresolved, ubtnSaveExcel, ubtnSaveXML})
                 style.styleButton(btn);
-            var s1 = Settings.Default.FontAllOther.Size;
+            var fontSize = Settings.Default.FontAllOther.Size;
             foreach (var label in new[] { ulblDup, ulblMain, ulblManualAdd, ulblSave, ulblSub})
             {
                 label.ForeColor = Settings.Default.ColorTextSubTab;
-                label.Font = new Font(Settings.Default.FontAllOther.Name, s1, FontStyle.Bold);
+                label.Font = new Font(Settings.Default.FontAllOther.Name, fontSize, FontStyle.Bold);
             }
 
             // The heading label is drawn 2 points larger than the other labels.
-            ulblMain.Font = new Font(Settings.Default.FontAllOther.Name, s1 + 2, FontStyle.Bold);
+            ulblMain.Font = new Font(Settings.Default.FontAllOther.Name, fontSize + 2, FontStyle.Bold);
             chkboxLoad.ForeColor = Settings.Default.ColorTextTab;
             chkboxLoad.Font = Settings.Default.FontAllOther;
         }
@@ -169,7 +167,7 @@ namespace NessViewer
         }
 
         /// <summary>
-        /// The user picks a worksheet. Row 0 is taken as the header, so data starts at headerrow =
+        /// The user picks a worksheet. Row 0 is taken as the header, so data starts at firstDataRow =
         /// 1. Only the first two cells of each row are imported, as Hostname then IP, and Remove
         /// stays empty.
         /// </summary>
@@ -182,7 +180,7 @@ namespace NessViewer
             selectsheet.ShowDialog();
             var sheetsel = selectsheet.SelSheet;
 
-            var headerrow = 1;
+            var firstDataRow = 1;
             var sheet = wb.Worksheets[sheetsel];
 
             var notcols = excelHandler.verifyExcelCols(DataTables._dthosts, sheet);
@@ -200,7 +198,7 @@ namespace NessViewer
 
             try
             {
-                for (var row = headerrow;
+                for (var row = firstDataRow;
                     row < sheet.Rows.Count();
                     row++)
                     DataTables._dthosts.Rows.Add(sheet.Rows[row].Cells.Take(2).Select(cell => cell.Value).ToArray());
@@ -363,11 +361,11 @@ namespace NessViewer
             if (DataTables._dtvulns == null) return;
 
             // DBNull.ToString() is "", so DBNull hostnames count as unresolved.
-            var data2 = DataTables._dtvulns.AsEnumerable().Where(row => (row["Hostname"]?.ToString() ?? "") == "")
+            var unresolvedIPs = DataTables._dtvulns.AsEnumerable().Where(row => (row["Hostname"]?.ToString() ?? "") == "")
                 .GroupBy(x => new {IP = x.Field<string>("Host IP")})
                 .Select(g => new {IP = g.Select(z => z.Field<string>("Host IP")).First()});
 
-            foreach (var x in data2)
+            foreach (var x in unresolvedIPs)
                 DataTables._dthosts.Rows.Add("", x.IP, "REMOVE");
         }
 

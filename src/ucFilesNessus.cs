@@ -92,16 +92,16 @@ namespace NessViewer {
         }
 
         private void ugFiles_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e) {
-            var ud = (Infragistics.Win.UltraWinGrid.UltraGrid) sender;
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid) sender;
             
             Style s = new Style();
-            s.gridIntializeLayout(ud,this.Name);
+            s.gridIntializeLayout(grid,this.Name);
             // The Remove column is drawn as a button on every row; clicks are handled in
             // ugFiles_ClickCellButton.
-            ud.DisplayLayout.Bands[0].Columns["Remove"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
-            ud.DisplayLayout.Bands[0].Columns["Remove"].ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
-            ud.DisplayLayout.Bands[0].Columns["Remove"].Header.Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
-            ud.DisplayLayout.Bands[0].Columns["Remove"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
+            grid.DisplayLayout.Bands[0].Columns["Remove"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
+            grid.DisplayLayout.Bands[0].Columns["Remove"].ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
+            grid.DisplayLayout.Bands[0].Columns["Remove"].Header.Appearance.TextHAlign = Infragistics.Win.HAlign.Center;
+            grid.DisplayLayout.Bands[0].Columns["Remove"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
             ((Infragistics.Win.DateTimeEditor)e.Layout.Bands[0].Columns["Plugin Date"].Editor).DropDownButtonDisplayStyle =
                 Infragistics.Win.ButtonDisplayStyle.Never;
             ((Infragistics.Win.DateTimeEditor)e.Layout.Bands[0].Columns["Scan Date"].Editor).DropDownButtonDisplayStyle =

@@ -112,7 +112,7 @@ namespace NessViewer
 
             // Heading sizes derive from the base size. For example, an 8.25 base gives 10.25 bold
             // headings.
-            float fHeight = Settings.Default.FontAllOther.Size;
+            float fontSize = Settings.Default.FontAllOther.Size;
             Infragistics.Win.Misc.UltraLabel[] labels = new Infragistics.Win.Misc.UltraLabel[]
                             { ulblLicenseTitle, ulblTheme, ulblBusinessRules, ulblFont, ulblemass, ulblScanDays, ulblPluginDays, ulblDaysPOAM, ulblCritical,
                                 ulblDaysHigh, ulblDaysMedium, ulblDaysLow };
@@ -124,11 +124,11 @@ namespace NessViewer
             }
             // Must come after the label loop, which would otherwise reset these headings to the
             // base font.
-            ulblBusinessRules.Font = new Font(Settings.Default.FontAllOther.Name, fHeight + 2, FontStyle.Bold);
-            ulblLicenseTitle.Font = new Font(Settings.Default.FontAllOther.Name, fHeight + 2, FontStyle.Bold);
-            ulblTheme.Font = new Font(Settings.Default.FontAllOther.Name, fHeight + 2, FontStyle.Bold);
-            ulblemass.Font = new Font(Settings.Default.FontAllOther.Name, fHeight + 2, FontStyle.Bold);
-            ulblFont.Font = new Font(Settings.Default.FontAllOther.Name, fHeight + 2, FontStyle.Bold);
+            ulblBusinessRules.Font = new Font(Settings.Default.FontAllOther.Name, fontSize + 2, FontStyle.Bold);
+            ulblLicenseTitle.Font = new Font(Settings.Default.FontAllOther.Name, fontSize + 2, FontStyle.Bold);
+            ulblTheme.Font = new Font(Settings.Default.FontAllOther.Name, fontSize + 2, FontStyle.Bold);
+            ulblemass.Font = new Font(Settings.Default.FontAllOther.Name, fontSize + 2, FontStyle.Bold);
+            ulblFont.Font = new Font(Settings.Default.FontAllOther.Name, fontSize + 2, FontStyle.Bold);
 
 
 

@@ -120,7 +120,7 @@ namespace NessViewer
             this.ufteLoadRemediationPlan.Size = new System.Drawing.Size(600, 20);
             this.ufteLoadRemediationPlan.TabIndex = 55;
             this.ufteLoadRemediationPlan.Value = "Currently loaded remediation plan ...";
-            this.ufteLoadRemediationPlan.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.ufteLoadTestPlan_EditorButtonClick);
+            this.ufteLoadRemediationPlan.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.ufteLoadRemediationPlan_EditorButtonClick);
             // 
             // chkboxLoadPlan
             // 

@@ -68,7 +68,7 @@ namespace NessViewer
             style.styleButton(ubtnNew);
         }
 
-        private async void ufteLoadTestPlan_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
+        private async void ufteLoadRemediationPlan_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             // These keys match the designer's "Clear" and "ViewPrevious" buttons. The Browse
             // button has no key, so it falls through to the file dialog.
@@ -304,15 +304,15 @@ namespace NessViewer
             //edit field element
             try
             {
-                string gf = gridField(field);
-                if (gf == null) { return; }
+                string elementName = gridField(field);
+                if (elementName == null) { return; }
 
-                var write = xdoc.Descendants("remediationitem")
+                var element = xdoc.Descendants("remediationitem")
                     .Elements("planinfo")
-                    .Elements(gf)
+                    .Elements(elementName)
                     .Where(w => w.Parent.Parent.Attribute("id").Value == pluginid)
                     .FirstOrDefault();
-                write.Value = planvalue;
+                element.Value = planvalue;
                 xdoc.Save(fname);
             }
             catch { MessageBox.Show("Unable to write value."); }

@@ -189,8 +189,7 @@ namespace NessViewer
             // header row - column name
             foreach (var cell in wks.Rows[wksrowstart].Cells)
             {
-                Type dt = typeof(string);
-                _dtpoam.Columns.Add(cell.GetText(), dt);
+                _dtpoam.Columns.Add(cell.GetText(), typeof(string));
             }
 
             // rename column 
@@ -210,16 +209,16 @@ namespace NessViewer
 
             // Fill down. A row with a blank ID takes the last non-blank ID above it, so rows A,
             // blank, blank, B become A, A, A, B. Rows before the first ID keep an empty ID.
-            var idcheck = "";
+            var lastId = "";
             foreach (DataRow row in _dtpoam.Rows)
             {
                 if (row["ID"].ToString() != "")
                 {
-                    idcheck = row.Field<string>("ID");
+                    lastId = row.Field<string>("ID");
                 }
                 else
                 {
-                    row["ID"] = idcheck;
+                    row["ID"] = lastId;
                 }
             }
 
@@ -243,8 +242,7 @@ namespace NessViewer
                 int dot = row["Controls / APs"].ToString().IndexOf(".", StringComparison.Ordinal);
                 if (dot > 0)
                 {
-                    var control = row["Controls / APs"].ToString().Substring(0, dot);
-                    row["*Control"] = control;
+                    row["*Control"] = row["Controls / APs"].ToString().Substring(0, dot);
                 }
                 else
                 {
