@@ -272,6 +272,25 @@ namespace NessViewer
 
 
 
+        /// <summary>
+        /// Runs one of the loaders on the chosen file, then the shared tail. A load that fails
+        /// shows its error, and the file is then not remembered for auto-load.
+        /// </summary>
+        private async Task importDescriptions(Func<string, Task> load, string fname)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            try
+            {
+                await load(fname);
+                await postloadDescriptions(fname);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
         private async void ubtnImportXML_Click(object sender, EventArgs e)
         {
             var ofd2 = new OpenFileDialog
@@ -290,17 +309,7 @@ namespace NessViewer
 
             if (ofd2.ShowDialog() != DialogResult.OK) return;
 
-            Cursor.Current = Cursors.WaitCursor;
-            try
-            {
-                await loadDescriptionsXML(ofd2.FileName);
-                await postloadDescriptions(ofd2.FileName);
-            }
-            catch (Exception ee)
-            {
-                MessageBox.Show(ee.Message);
-            }
-            Cursor.Current = Cursors.Default;
+            await importDescriptions(loadDescriptionsXML, ofd2.FileName);
 
         }
 
@@ -322,17 +331,7 @@ namespace NessViewer
             };
 
             if (ofd2.ShowDialog() != DialogResult.OK) return;
-            Cursor.Current = Cursors.WaitCursor;
-            try
-            {
-                await loadDescriptionsCSV(ofd2.FileName);
-                await postloadDescriptions(ofd2.FileName);
-            }
-            catch (Exception ee)
-            {
-                MessageBox.Show(ee.Message);
-            }
-            Cursor.Current = Cursors.Default;
+            await importDescriptions(loadDescriptionsCSV, ofd2.FileName);
 
 
         }
@@ -355,19 +354,7 @@ namespace NessViewer
 
             if (ofd2.ShowDialog() != DialogResult.OK) return;
 
-            Cursor.Current = Cursors.WaitCursor;
-
-            try
-            {
-                await loadDescriptionsExcel(ofd2.FileName);
-                await postloadDescriptions(ofd2.FileName);
-            }
-            catch (Exception ee)
-            {
-                MessageBox.Show(ee.Message);
-            }
-
-            Cursor.Current = Cursors.Default;
+            await importDescriptions(loadDescriptionsExcel, ofd2.FileName);
 
 
         }

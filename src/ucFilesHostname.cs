@@ -222,6 +222,27 @@ namespace NessViewer
             Settings.Default.Save();
         }
 
+        /// <summary>
+        /// Runs one of the loaders on the chosen file. A load that fails shows its error, and the
+        /// file is then not remembered for auto-load.
+        /// </summary>
+        private async Task importHostData(Func<string, Task> load, string fname)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            try
+            {
+                await load(fname);
+            }
+            catch (Exception c)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(c.Message);
+                return;
+            }
+            postloadHostData(fname);
+            Cursor.Current = Cursors.Default;
+        }
+
         private async void ubtnImportXML_Click(object sender, EventArgs e)
         {
             var openFileDialog1 = new OpenFileDialog
@@ -238,19 +259,7 @@ namespace NessViewer
                 Multiselect = true
             };
             if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
-            Cursor.Current = Cursors.WaitCursor;
-            try
-            {
-                await loadHostDataXML(openFileDialog1.FileName);
-            }
-            catch (Exception c)
-            {
-                Cursor.Current = Cursors.Default;
-                MessageBox.Show(c.Message);
-                return;
-            }
-            postloadHostData(openFileDialog1.FileName);
-            Cursor.Current = Cursors.Default;
+            await importHostData(loadHostDataXML, openFileDialog1.FileName);
         }
 
         private async void ubtnImportCSV_Click(object sender, EventArgs e)
@@ -269,19 +278,7 @@ namespace NessViewer
                 Multiselect = true
             };
             if (openFileDialog2.ShowDialog() != DialogResult.OK) return;
-            Cursor.Current = Cursors.WaitCursor;
-            try
-            {
-                await loadHostDataCSV(openFileDialog2.FileName);
-            }
-            catch (Exception c)
-            {
-                Cursor.Current = Cursors.Default;
-                MessageBox.Show(c.Message);
-                return;
-            }
-            postloadHostData(openFileDialog2.FileName);
-            Cursor.Current = Cursors.Default;
+            await importHostData(loadHostDataCSV, openFileDialog2.FileName);
         }
 
         private async void ubtnImportExcel_Click(object sender, EventArgs e)
@@ -300,19 +297,7 @@ namespace NessViewer
                 Multiselect = true
             };
             if (openFileDialog3.ShowDialog() != DialogResult.OK) return;
-            Cursor.Current = Cursors.WaitCursor;
-            try
-            {
-                await loadHostDataExcel(openFileDialog3.FileName);
-            }
-            catch (Exception c)
-            {
-                Cursor.Current = Cursors.Default;
-                MessageBox.Show(c.Message);
-                return;
-            }
-            postloadHostData(openFileDialog3.FileName);
-            Cursor.Current = Cursors.Default;
+            await importHostData(loadHostDataExcel, openFileDialog3.FileName);
         }
 
         /// <summary>
