@@ -191,6 +191,7 @@ namespace NessViewer
             // Update summary counts
             filteredData.forEach(function(row) {
                 var severity = row['Nessus Severity'];
+                if (!(severity in summaryCounts)) { return; }
                 summaryCounts[severity]++;
                 uniquePluginCounts[severity].add(row.PluginIDNoURL);
             });

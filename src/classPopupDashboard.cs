@@ -234,10 +234,10 @@ namespace NessViewer
 
                 if (Properties.Settings.Default.dashboardAllPorts == true)
                 {
-                    // Counts rows of the vulnerability table whose Port Range is neither exact
+                    // Counts the scan files that hold a row whose Port Range is neither exact
                     // string.
-                    List<DataRow> notAllPortsRows = DataTables._dtvulns.AsEnumerable().Where(w => w.Field<string>("Port Range") != "All" && w.Field<string>("Port Range") != "0-65535").ToList();
-                    b += "\r\n\r\n" + notAllPortsRows.Count.ToString() + " scans did not use All or 0-65535 for port selection as defined in the business rules";
+                    List<string> notAllPortsScans = DataTables._dtvulns.AsEnumerable().Where(w => w.Field<string>("Port Range") != "All" && w.Field<string>("Port Range") != "0-65535").Select(w => w.Field<string>("Filename/Path")).Distinct().ToList();
+                    b += "\r\n\r\n" + notAllPortsScans.Count.ToString() + " scans did not use All or 0-65535 for port selection as defined in the business rules";
                 }
 
                 if (Properties.Settings.Default.dashboardEnforceScanAge == true)

@@ -237,6 +237,10 @@ namespace NessViewer
 				{
 					this.ckboxPOAM,
 					new ucGenerateReports.ExcelExportOps(ucGenerateReports.UgPoam, this.ckboxPOAMNF, this.ckboxPOAMGFS)
+				},
+				{
+					this.ckboxCompare,
+					new ucGenerateReports.ExcelExportOps(ucGenerateReports.UgCompare, this.ckboxCompareNF, this.ckboxCompareGFS)
 				}
 			};
 			Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -247,9 +251,9 @@ namespace NessViewer
 				this.ultraProgressBar1.Visible = true;
 				this.ultraProgressBar1.Step = 1;
 				this.ultraProgressBar1.Minimum = 0;
-				// Eight matches the number of dictionary entries. The bar steps once per entry,
+				// Nine matches the number of dictionary entries. The bar steps once per entry,
 				// even when a grid is null or its box is unchecked.
-				this.ultraProgressBar1.Maximum = 8;
+				this.ultraProgressBar1.Maximum = 9;
 				Workbook workbook = new Workbook();
 				workbook.SetCurrentFormat(WorkbookFormat.Excel2007);
 				// Each entry becomes at most one worksheet, named after its checkbox text, in
@@ -390,7 +394,7 @@ namespace NessViewer
 
 		private void ultraGridExcelExporter1_CellExporting(object sender, CellExportingEventArgs e)
 		{
-			if (e.GridValue.GetType().FullName == "System.String")
+			if (e.GridValue?.GetType().FullName == "System.String")
 			{
 				string text = e.GridValue.ToString();
 				// Excel caps a cell at 32,767 characters, so only strings longer than 32,764 are

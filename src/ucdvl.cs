@@ -580,6 +580,7 @@ namespace NessViewer {
             }
 
             // Manage the pane filter (if any).
+            DataTables._dtdvl.DefaultView.RowFilter = "";
             if (ufteFilter.Text != Resources.LocalizableStrings.Filter_grid_ && ufteFilter.Text != null) {
                 // The user's text is escaped before it goes into the quoted patterns. The % on
                 // both sides makes each test a "contains" match, and a row is kept if any listed

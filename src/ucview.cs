@@ -487,12 +487,12 @@ namespace NessViewer
         /// <summary>
         /// This runs on every exit from the field, even when the text is unchanged. Each run
         /// rewrites the spreadsheet cell and reloads the whole plan. It does nothing when no plan
-        /// path is set, and it needs an active row in ultraGrid1. The order matters: write the
+        /// path is set or no data row of ultraGrid1 is active. The order matters: write the
         /// item, reload the plan from disk, then push the plan into the scan data.
         /// </summary>
         private void ufteRemediationAction_Leave(object sender, EventArgs e)
         {
-            if (Properties.Settings.Default.ucRemediationPlanPath == "") { return; }
+            if (Properties.Settings.Default.ucRemediationPlanPath == "" || ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.IsGroupByRow) { return; }
 
             string pluginid = ultraGrid1.ActiveRow.Cells["PluginIDNoURL"].Value.ToString();
             string value = this.ufteRemediationAction.Text;
@@ -514,7 +514,7 @@ namespace NessViewer
         /// </summary>
         private void ufteRemediationCategory_Leave(object sender, EventArgs e)
         {
-            if (Properties.Settings.Default.ucRemediationPlanPath == "") { return; }
+            if (Properties.Settings.Default.ucRemediationPlanPath == "" || ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.IsGroupByRow) { return; }
 
             string pluginid = ultraGrid1.ActiveRow.Cells["PluginIDNoURL"].Value.ToString();
             string value = this.ufteRemediationCategory.Text;
@@ -536,7 +536,7 @@ namespace NessViewer
         /// </summary>
         private void ufteRemediationECD_Leave(object sender, EventArgs e)
         {
-            if (Properties.Settings.Default.ucRemediationPlanPath == "") { return; }
+            if (Properties.Settings.Default.ucRemediationPlanPath == "" || ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.IsGroupByRow) { return; }
 
             string pluginid = ultraGrid1.ActiveRow.Cells["PluginIDNoURL"].Value.ToString();
             string value = this.ufteRemediationECD.Text;
@@ -558,7 +558,7 @@ namespace NessViewer
         /// </summary>
         private void rtbRemediationDetails_Leave(object sender, EventArgs e)
         {
-            if (Properties.Settings.Default.ucRemediationPlanPath == "") { return; }
+            if (Properties.Settings.Default.ucRemediationPlanPath == "" || ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.IsGroupByRow) { return; }
 
             string pluginid = ultraGrid1.ActiveRow.Cells["PluginIDNoURL"].Value.ToString();
             string value = this.rtbRemediationDetails.Text;
@@ -580,7 +580,7 @@ namespace NessViewer
         /// </summary>
         private void ufteRemediationPOC_Leave(object sender, EventArgs e)
         {
-            if (Properties.Settings.Default.ucRemediationPlanPath == "") { return; }
+            if (Properties.Settings.Default.ucRemediationPlanPath == "" || ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.IsGroupByRow) { return; }
 
             string pluginid = ultraGrid1.ActiveRow.Cells["PluginIDNoURL"].Value.ToString();
             string value = this.ufteRemediationPOC.Text;
@@ -602,7 +602,7 @@ namespace NessViewer
         /// </summary>
         private void rtbMitigation_Leave(object sender, EventArgs e)
         {
-            if (Properties.Settings.Default.ucRemediationPlanPath == "") { return; }
+            if (Properties.Settings.Default.ucRemediationPlanPath == "" || ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.IsGroupByRow) { return; }
 
             string pluginid = ultraGrid1.ActiveRow.Cells["PluginIDNoURL"].Value.ToString();
             string value = this.rtbMitigation.Text;
@@ -626,6 +626,7 @@ namespace NessViewer
         /// </summary>
         private void ubtnPOAM_Click(object sender, EventArgs e)
         {
+            if (this.ultraGrid1.ActiveRow == null || this.ultraGrid1.ActiveRow.IsGroupByRow) { return; }
             string pluginid = this.ultraGrid1.ActiveRow.Cells["PluginIDNoURL"].Value.ToString();
             string pluginname = this.ultraGrid1.ActiveRow.Cells["Plugin Name"].Value.ToString();
             popupPOAM p = new popupPOAM(pluginid, pluginname);

@@ -360,9 +360,10 @@ namespace NessViewer
             string layoutName = cmboLayout.Text;
 
             // The resource name is the prefix plus the shown text, so the text must match an
-            // embedded resource name exactly.
+            // embedded resource name exactly; any other text loads nothing.
             using (Stream stream = GetType().Assembly.GetManifestResourceStream("NessViewer.Resources.DisplayLayouts." + layoutName))
             {
+                if (stream == null) { return; }
                 ultraGrid1.DisplayLayout.LoadFromXml(stream);
             }
             Style style = new Style();

@@ -25,7 +25,7 @@ using Xunit;
 public class FaultTests : IDisposable
 {
     private static readonly string[] Touched = { "ucDVLseparateReports", "ExcelExportSplit", "ClassificationMarking", "dashboardAllPorts",
-        "dashboardEnforceScanAge", "dashboardScanAge", "dashboardPluginAge", "ucemasspoamload", "ucemasspoamfilepath", "EulaNotAccepted", "TrialStartDate" };
+        "dashboardEnforceScanAge", "dashboardScanAge", "dashboardPluginAge", "ucemasspoamload", "ucemasspoamfilepath", "EulaNotAccepted", "TrialStartDate", "ucRemediationPlanPath" };
     private readonly Dictionary<string, object> settings = Touched.ToDictionary(n => n, n => Settings.Default[n]);
     private readonly List<string> temps = new List<string>();
     private readonly Form form = new Form { Width = 1200, Height = 800 };
@@ -269,6 +269,21 @@ public class FaultTests : IDisposable
     }
 
     [Fact]
+    public void Dvl_FilterText_GoesWhenTheBoxShowsItsPlaceholderAgain()
+    {
+        var tab = Show(new ucdvl(), "ucdvl1");
+        Load(null, tab);
+        UltraGrid grid = Grid(tab);
+        Control filter = Find<Control>(tab, "ufteFilter");
+        Type(filter, "Terrapin", () => Column(grid, "Plugin Name").Length == 1);
+
+        // A theme change writes the placeholder back into the box, as here.
+        Type(filter, NessViewer.Resources.LocalizableStrings.Filter_grid_, () => Column(grid, "Plugin Name").Length > 1);
+
+        Assert.Equal(12, Column(grid, "Plugin Name").Length);
+    }
+
+    [Fact]
     public void Dvl_OneReportPerScan_CancelInTheSaveDialogWritesNothing()
     {
         var tab = Show(new ucdvl(), "ucdvl1");
@@ -329,6 +344,55 @@ public class FaultTests : IDisposable
             Assert.Equal(new[] { 32764, 40000 - 32764 }, longCells.Select(v => v.Length));
         else
             Assert.Equal(new string('x', 32675) + "***OUTPUT EXCEEDED 32,767 CHARACTER LIMIT OF EXCEL AND HAD BEEN TRUNCATED***", Assert.Single(longCells));
+    }
+
+    [Fact]
+    public void Reports_CompareTicked_ExportsTheCompareGrid()
+    {
+        var compare = Show(new ucCompare(), "ucCompare1");
+        var reports = Show(new ucGenerateReports(), "ucGenerateReports1");
+        Load(null);
+        // The Compare control binds its grid, and hands it to Reports, when it is enabled.
+        compare.Enabled = false;
+        compare.Enabled = true;
+        reports.BringToFront();
+        Find<CheckBox>(reports, "ckboxCompare").Checked = true;
+        string path = Temp(".xlsx");
+
+        using (TestSupport.AnswerMessageBoxes(null))
+        using (TestSupport.AnswerFileDialog(path))
+            Find<UltraButton>(reports, "ubtnExcel").PerformClick();
+
+        Worksheet sheet = Workbook.Load(path).Worksheets["Compare"];
+        Assert.Contains(sheet.Rows.SelectMany(r => r.Cells), c => c.Value as string == "SSH Terrapin Prefix Truncation Weakness (CVE-2023-48795)");
+    }
+
+    /// <summary>Writes the HTML report of the sample and of an exported finding without a Nessus
+    /// severity, then runs the page's script as the browser does when a filter goes back to All:
+    /// the finding without a severity is left out, and the counts are rebuilt.</summary>
+    [Fact]
+    public void ReportsHtml_FilterChangeWithAFindingOfNoListedSeverity_RebuildsTheCounts()
+    {
+        var tab = Show(new ucReportsHTML(), "ucReportsHTML1");
+        string export = Temp(".xml", "<data><item><hostip>10.0.0.5</hostip><hostname>lab05</hostname><os>Linux</os><pluginid>11111</pluginid>" +
+            "<nessuseverity>None</nessuseverity><pluginname>Unrated Finding</pluginname><reportname>Lab Export</reportname><port>0</port></item></data>");
+        Load(new[] { TestSupport.Sample, export });
+        string path = Temp(".html");
+        using (TestSupport.AnswerFileDialog(path))
+            Record.Exception(() => Find<UltraButton>(tab, "ubtnHTML").PerformClick());
+
+        string page = File.ReadAllText(path);
+        var engine = new Jint.Engine();
+        engine.SetValue("originalJson", System.Net.WebUtility.HtmlDecode(Regex.Match(page, "<div id='originalData'[^>]*>(.*?)</div>").Groups[1].Value));
+        engine.Execute("var console = { log: function () {} }; var elements = {}; var document = { getElementById: function (id) {" +
+            " return elements[id] || (elements[id] = { value: 'All', innerText: '', innerHTML: '' }); } };" +
+            " document.getElementById('originalData').innerText = originalJson;");
+        engine.Execute(Regex.Match(page, "<script>(.*?)</script>", RegexOptions.Singleline).Groups[1].Value);
+
+        engine.Execute("filterReport('osFilter');");
+
+        Assert.Equal("1 / 1", engine.Evaluate("document.getElementById('Critical-count').innerText").ToString());
+        Assert.Contains("MS17-010", engine.Evaluate("document.getElementById('hierarchySection').innerHTML").ToString());
     }
 
     /// <summary>Writes the HTML report through its button, then runs the page's toggle script's
@@ -403,6 +467,21 @@ public class FaultTests : IDisposable
 
         Assert.StartsWith("1 scans failed business rules", body);
         Assert.Contains("0 scans exceed 30 days since scan was ran", body);
+    }
+
+    [Fact]
+    public void Dashboard_PluginStatus_CountsEachScanWithALimitedPortRangeOnce()
+    {
+        Settings s0 = Settings.Default;
+        s0.dashboardPluginAge = 30;
+        s0.dashboardEnforceScanAge = false;
+        s0.dashboardAllPorts = true;
+        // .20 was scanned with the default port range and .30 without scan information.
+        Load(null);
+
+        string body = classPopupDashboard.popupDashboard("pluginstatus").Content.Text;
+
+        Assert.Contains("\r\n1 scans did not use All or 0-65535", body);
     }
 
     [Fact]
@@ -484,5 +563,30 @@ public class FaultTests : IDisposable
 
         Assert.Equal(new[] { "SSH Terrapin Prefix Truncation Weakness (CVE-2023-48795)" },
             DataTables._dtview.AsEnumerable().Select(r => r.Field<string>("Plugin Name")));
+    }
+
+    /// <summary>A finding with an eMASS item is chosen, then the filter leaves no row: leaving a
+    /// remediation field and pressing the View POA&amp;M button, still shown, do nothing.</summary>
+    [Fact]
+    public void View_WithNoRowShown_RemediationFieldsAndViewPoamDoNothing()
+    {
+        var tab = Show(new ucview(), "ucview1");
+        LoadEmass(EmassExport());
+        Load(null, tab);
+        string plan = Temp(".xml", "<remediationplan></remediationplan>");
+        Settings.Default.ucRemediationPlanPath = plan;
+        UltraGrid grid = Find<UltraGrid>(tab, "ultraGrid1");
+        grid.ActiveRow = grid.Rows.GetFilteredInNonGroupByRows().Single(r => r.Cells["PluginIDNoURL"].Text == "97833");
+        Pump();
+        UltraButton viewPoam = Find<UltraButton>(tab, "ubtnPOAM");
+        Assert.True(viewPoam.Visible);
+        Type(Find<Control>(tab, "ufteFilter"), "no such finding", () => DataTables._dtview.Rows.Count == 0);
+        Assert.Null(grid.ActiveRow);
+
+        typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(tab, "ufteRemediationAction"), new object[] { EventArgs.Empty });
+        viewPoam.PerformClick();
+
+        Assert.Equal("<remediationplan></remediationplan>", File.ReadAllText(plan));
+        Assert.Empty(Application.OpenForms.OfType<popupPOAM>());
     }
 }
